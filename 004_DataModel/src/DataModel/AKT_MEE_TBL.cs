@@ -1,0 +1,93 @@
+using System;
+using RegistryUpload.Core;
+using BLToolkit.Data;
+using BLToolkit.Data.Linq;
+using BLToolkit.DataAccess;
+using BLToolkit.Mapping;
+using EntityModel;
+using EntityModel.Menu;
+using Microsoft.Win32;
+using System.Data.Linq;
+
+namespace DataModel
+{
+/// <summary>
+/// Maps one medical-economic review act to AKT_MEE_TBL; its columns largely mirror the expert act,
+/// but with a second diagnosis and a string user field.
+/// </summary>
+[TableName(Name="AKT_MEE_TBL")]
+public class AKT_MEE_TBL: BaseEntity
+{
+	[PrimaryKey(1), Identity]
+	public Int32    ID    { get; set; } // INT AUTO_INCREMENT
+	[Nullable]
+	public DateTime? AKT_DATE { get; set; } // DATE
+	/// <summary>
+	/// USERID is text here, so it cannot be joined to an integer expert key without conversion.
+	/// </summary>
+	[Nullable]
+	public String   USERID { get; set; } // VARCHAR(50)
+	[Nullable]
+	public String   SMONAME { get; set; } // VARCHAR(20)
+	[Nullable]
+	public String   MONAME { get; set; } // VARCHAR(20)
+	[Nullable]
+	public String   SCHET_NUM { get; set; } // VARCHAR(15)
+	[Nullable]
+	public String   POLIS_NUM { get; set; } // VARCHAR(20)
+	[Nullable]
+	public String   CARD_NUM { get; set; } // VARCHAR(20)
+	[Nullable]
+	public String   DS1   { get; set; } // VARCHAR(8)
+	[Nullable]
+	public String   DS2   { get; set; } // VARCHAR(8)
+	[Nullable]
+	public DateTime? PERIOD1 { get; set; } // DATE
+	[Nullable]
+	public DateTime? PERIOD2 { get; set; } // DATE
+	[Nullable]
+	public Decimal? SUMV  { get; set; } // DECIMAL(12,2)
+	[Nullable]
+	public Decimal? BOL_DLIT { get; set; } // DECIMAL(8,2)
+	[Nullable]
+	public String   DOCT  { get; set; } // VARCHAR(50)
+	[Nullable]
+	public String   DOC_CHECKED { get; set; } // VARCHAR(50)
+	/// <summary>
+	/// ZAKL holds at most four characters in the database; longer values fail or get cut depending
+	/// on the server.
+	/// </summary>
+	[Nullable]
+	public String   ZAKL  { get; set; } // VARCHAR(4)
+	[Nullable]
+	public String   COD_PU { get; set; } // VARCHAR(15)
+	[Nullable]
+	public Decimal? SUMP  { get; set; } // DECIMAL(12,2)
+	[Nullable]
+	public Decimal? SUMNP { get; set; } // DECIMAL(12,2)
+	/// <summary>
+	/// These three keys are required ints; SLID has no association on this class, only SANKID does.
+	/// </summary>
+	public Int32    SLID  { get; set; } // INT
+	public Int32    SANKID { get; set; } // INT
+	public Int32    AKT_NUMBER { get; set; } // INT
+	[Nullable]
+	public Int32?   SANK_AUTO_ID { get; set; } // INT
+	[Nullable]
+	public Int32?   SUM_PR { get; set; } // INT
+	[Nullable]
+	public Decimal? SUM_UM { get; set; } // DECIMAL(12,2)
+	[Nullable]
+	public Decimal? SUM_MULCT { get; set; } // DECIMAL(12,2)
+	[Nullable]
+	public Int32?   PID   { get; set; } // INT
+	[Nullable]
+	public String   COD_PU_TS { get; set; } // VARCHAR(10)
+	/// <summary>
+	/// Inner join on the sanction: rows without a matching SANK are excluded when this property is
+	/// used in a query.
+	/// </summary>
+	[Association(ThisKey = "SANKID", OtherKey = "ID", CanBeNull = false)]
+	public SANK AKTMEETBLSANK { get; set; }
+}
+}
