@@ -7,6 +7,7 @@ using RegistryUpload.Exceptions;
 using System.Data.Linq;
 using RegistryUpload.Data;
 using RegistryUpload.Data.v1;
+using Patient = RegistryUpload.Data.v1.Patient;
 using RegistryUpload.Commom;
 using RegistryUpload.Data.Class;
 

@@ -461,7 +461,7 @@ namespace RegistryUpload
 			return answer;
 
 		}
-		public WrapperAnswer<IEnumerable<Sluch>> GetSluchCrbKurchatov(string token, string idLpu, DateTime dateStart, DateTime dateEnd)
+		public WrapperAnswer<IEnumerable<Sluch>> GetSluchCrbZalvitor(string token, string idLpu, DateTime dateStart, DateTime dateEnd)
 		{
 			SettingsConnection.CurrentConnectionString = SettingsConnection.GetSqlConnection(idLpu);
 			var answer = new WrapperAnswer<IEnumerable<Sluch>>();
@@ -472,7 +472,7 @@ namespace RegistryUpload
 				if (_token == token)
 				{
 
-					var resultSluch = _micRepository.GetSluchCrbKurchatov(idLpu, dateStart, dateEnd);
+					var resultSluch = _micRepository.GetSluchCrbZalvitor(idLpu, dateStart, dateEnd);
 					if (resultSluch.Success)
 					{
 						var res = new List<Sluch>();

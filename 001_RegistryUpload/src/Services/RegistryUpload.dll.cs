@@ -6,6 +6,8 @@ using RegistryUpload.Core.Exceptions;
 using RegistryUpload.Core.Extensions;
 using RegistryUpload.Core.Infrastructure;
 using RegistryUpload.Data.v1;
+using Patient = RegistryUpload.Data.v1.Patient;
+using Dss = RegistryUpload.Data.v1.Dss;
 using RegistryUpload.Database.EntityDataModel;
 using RegistryUpload.Database.Services.Database;
 using System;
@@ -14,7 +16,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;
-using EmkObjectExtension = EmkService.Core.Extensions.ObjectExtension;
+using EmkObjectExtension = RegistryUpload.Core.Extensions.ObjectExtension;
 
 namespace RegistryUpload.Services
 {

@@ -1,4 +1,4 @@
-using EmkService.Common.Log;
+using RegistryUpload.Core.Common.Log;
 using EmkService.Data;
 using RegistryUpload.Core.Extensions;
 using RegistryUpload.Core.Infrastructure;

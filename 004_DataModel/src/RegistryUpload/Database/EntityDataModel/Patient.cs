@@ -1,4 +1,4 @@
-using RegistryUpload.Database.DataModel;
+using DataModel;
 using RegistryUpload.Database.Services.Database;
 
 namespace RegistryUpload.Database.EntityDataModel

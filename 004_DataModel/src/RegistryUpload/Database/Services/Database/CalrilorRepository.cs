@@ -8,7 +8,7 @@ using RegistryUpload.Core.Common.Log;
 using RegistryUpload.Core.Extensions;
 using RegistryUpload.Core.Helpers;
 using RegistryUpload.Core.Infrastructure;
-using RegistryUpload.Database.DataModel;
+using DataModel;
 using RegistryUpload.Database.EntityDataModel;
 using RegistryUpload.Database.Exceptions;
 using BLToolkit.Data;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using BLToolkit.Data.Linq;
-using RegistryUpload.Database.DataModel;
+using DataModel;
 
 using RegistryUpload.Core.Infrastructure;
 using RegistryUpload.Core.Common.Log;

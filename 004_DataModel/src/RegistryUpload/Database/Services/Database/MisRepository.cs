@@ -324,9 +324,9 @@ namespace RegistryUpload.Database.Services.Database
                         return transactionResult;
                     }
 
-                    // Only the in-memory entity is changed here. No statement writing LAST_VALUE
-                    // back to ID_VALUES runs before the commit.
+                    // The counter row is written back before the commit.
                     idValues.LAST_VALUE = omiInvoices.OMI_INVOICES_ID;
+                    context.Update(idValues);
                     context.CommitTransaction();
 
                     // On success, Id carries the newly assigned invoice key to the caller.

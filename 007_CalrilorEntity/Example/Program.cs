@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using Calrilor.Entity;
+
+namespace Calrilor.Entity.Example
+{
+    /// <summary>
+    /// Writes an invoice into D3_SCHET_OMS of a SQLite file through CalrilorDataClassesDataContext,
+    /// changes it in a second context, and lists the table. Usage: Calrilor.Entity.Example &lt;file.db&gt;
+    /// Set EXAMPLE_LOG to see the SQL that the context sends.
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            if (args.Length != 1)
+            {
+                Console.Error.WriteLine("usage: Calrilor.Entity.Example <sqlite file>");
+                return 2;
+            }
+            using (var connection = SqliteStandIn.Open(args[0]))
+            {
+                SqliteStandIn.Execute(connection,
+                    "CREATE TABLE IF NOT EXISTS D3_SCHET_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT," +
+                    " CODE NUMERIC, CODE_MO TEXT, YEAR INT, MONTH INT, NSCHET TEXT, DSCHET DATETIME, PLAT TEXT," +
+                    " SUMMAV NUMERIC, SUMMAV_RES NUMERIC, SUMMAV_NRES NUMERIC, COMENTS TEXT, SUMMAP NUMERIC," +
+                    " SUMMAP_RES NUMERIC, SUMMAP_NRES NUMERIC, SANK_MEK NUMERIC, SANK_MEK_RES NUMERIC," +
+                    " SANK_MEK_NRES NUMERIC, SANK_MEE NUMERIC, SANK_EKMP NUMERIC, DISP TEXT, SD_Z INT," +
+                    " OmsFileName TEXT, ZapFileName TEXT, PersFileName TEXT, ZapXmlFile TEXT, PersXmlFile TEXT," +
+                    " SchetType TEXT NOT NULL, ZipFile BLOB, Status TEXT, LOCK_STATUS INT NOT NULL DEFAULT 0)");
+
+                string nschet;
+                using (var db = Open(connection))
+                {
+                    nschet = "37-" + (db.D3_SCHET_OMS.Count() + 1);
+                    var schet = new D3_SCHET_OMS
+                    {
+                        CODE_MO = "370001", YEAR = 2024, MONTH = 3, NSCHET = nschet,
+                        DSCHET = new DateTime(2024, 3, 31), SchetType = "H", SUMMAV = 1234.50m, COMENTS = "new"
+                    };
+                    db.D3_SCHET_OMS.InsertOnSubmit(schet);
+                    db.SubmitChanges();
+                    Console.WriteLine("inserted ID={0} NSCHET={1}", schet.ID, schet.NSCHET);
+                }
+                using (var db = Open(connection))
+                {
+                    var schet = db.D3_SCHET_OMS.Where(x => x.NSCHET == nschet).ToList().Single();
+                    schet.COMENTS = "checked";
+                    schet.SUMMAP = 1200m;
+                    db.SubmitChanges();
+                    Console.WriteLine("updated ID={0}", schet.ID);
+                }
+                using (var db = Open(connection))
+                {
+                    foreach (var s in db.D3_SCHET_OMS.Where(x => x.YEAR == 2024).OrderBy(x => x.ID))
+                        Console.WriteLine("ID={0} NSCHET={1} DSCHET={2:yyyy-MM-dd} {3}/{4} MO={5} SUMMAV={6} SUMMAP={7} {8}",
+                            s.ID, s.NSCHET, s.DSCHET, s.MONTH, s.YEAR, s.CODE_MO, s.SUMMAV, s.SUMMAP, s.COMENTS);
+                    Console.WriteLine("rows: {0}", db.D3_SCHET_OMS.Count());
+                }
+            }
+            return 0;
+        }
+
+        private static CalrilorDataClassesDataContext Open(System.Data.Common.DbConnection connection)
+        {
+            var db = new CalrilorDataClassesDataContext(connection);
+            if (Environment.GetEnvironmentVariable("EXAMPLE_LOG") != null)
+                db.Log = Console.Out;
+            return db;
+        }
+    }
+}
