@@ -89,7 +89,7 @@ namespace RegistryUpload
 			}
 			catch (Exception ex)
 			{
-				answer.AddError(ex);
+				answer.AddError(ex.Message);
 			}
 			return answer;
 		}
@@ -136,7 +136,7 @@ namespace RegistryUpload
 			}
 			catch (Exception ex)
 			{
-				answer.AddError(ex);
+				answer.AddError(ex.Message);
 			}
 			return answer;
 		}

@@ -77,12 +77,14 @@ namespace RegistryUpload
     /// <summary>
     /// Same error handling as the generic version, but without a Data value.
     /// </summary>
+    [DataContract]
     public class WrapperAnswer
     {
         [DataMember]
         public bool Success
         {
             get { return Errors.Count == 0; }
+            set { }
         }
 
         public bool HasError
@@ -90,7 +92,9 @@ namespace RegistryUpload
             get { return Errors.Count > 0; }
         }
 
+        [DataMember]
         public List<object> Errors { get; private set; }
+        [DataMember]
         public int CodeError { get; set; }
 
         public string LastError

@@ -14,7 +14,7 @@ namespace Ixmetix
             Calrilor.Server.SprClass.LocalConnectionString;
         /*  parametr.Server   */
         public static string ServersConnectionString =
-            "Data Source = 203.0.113.10,2866; Initial Catalog = DocExchange; User ID = sa; Password = <password>";
+            System.Configuration.ConfigurationManager.AppSettings["ServersConnectionString"];
         /// <summary>
         /// Fixed when the class is first used, so a session that runs past midnight keeps the
         /// earlier date.

@@ -651,9 +651,9 @@ namespace RegistryUpload.Services
                 };
 
                 var result = _misRepository.InsertOmiInvoices(idLpu, omiInvoices);
-                // The Data returned is whatever InsertOmiInvoices reports for the new invoice.
+                // Id carries the new invoice's key that InsertOmiInvoices reports.
                 if (result.Success)
-                { operationResult.Data = result.Data; }
+                { operationResult.Id = result.Id; }
                 else
                 { throw new Exception(result.LastError.ToString()); }
             }

@@ -13,10 +13,10 @@ namespace RegistryUpload.ClientConsole.ReestrUp {
         [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidLpuFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbInvalidLpuFaultFault", Name="InvalidLpuFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]
         WrapperAnswer<RegistryUpload.Database.EntityDataModel.Sluch[]> GetSluchCrb(string token, string idLpu, System.DateTime dateStart, System.DateTime dateEnd);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbKurchatov", ReplyAction="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbKurchatovResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidTokenFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbKurchatovInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidLpuFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbKurchatovInvalidLpuFaultFault", Name="InvalidLpuFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]
-        WrapperAnswer<RegistryUpload.Database.EntityDataModel.Sluch[]> GetSluchCrbKurchatov(string token, string idLpu, System.DateTime dateStart, System.DateTime dateEnd);
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbZalvitor", ReplyAction="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbZalvitorResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidTokenFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbZalvitorInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidLpuFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchCrbZalvitorInvalidLpuFaultFault", Name="InvalidLpuFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]
+        WrapperAnswer<RegistryUpload.Database.EntityDataModel.Sluch[]> GetSluchCrbZalvitor(string token, string idLpu, System.DateTime dateStart, System.DateTime dateEnd);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMisEvvonixReestr/GetSluchNotDataConsultationCloseToDoctor", ReplyAction="http://tempuri.org/IMisEvvonixReestr/GetSluchNotDataConsultationCloseToDoctorResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidTokenFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSluchNotDataConsultationCloseToDoctorInvalidT" +

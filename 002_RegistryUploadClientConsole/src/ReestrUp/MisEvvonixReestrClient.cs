@@ -5,6 +5,7 @@ namespace RegistryUpload.ClientConsole.ReestrUp
     using System.ServiceModel;
     using RegistryUpload.Database.EntityDataModel;
     using RegistryUpload.Data.v1;
+    using Data = RegistryUpload.Data; // Data.v1 below is the transfer classes, not RegistryUpload.ClientConsole.Data
     using DataModel;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,7 @@
 using System;
 using RegistryUpload.Data.v1;
 using RegistryUpload.Database.EntityDataModel;
+using Patient = RegistryUpload.Data.v1.Patient;
 using RegistryUpload.Exceptions;
 
 namespace RegistryUpload.ClientConsole.ReestrUpCalrilor

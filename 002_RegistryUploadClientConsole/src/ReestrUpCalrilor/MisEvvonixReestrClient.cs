@@ -5,6 +5,7 @@ namespace RegistryUpload.ClientConsole.ReestrUpCalrilor
     using System.ServiceModel;
     using RegistryUpload.Database.EntityDataModel;
     using RegistryUpload.Data.v1;
+    using Data = RegistryUpload.Data; // Data.v1 below is the transfer classes, not RegistryUpload.ClientConsole.Data
     using RegistryUpload.Commom;
     using DataModel;
 

@@ -78,13 +78,13 @@ namespace Ixmetix.ImportDbf.Common
 
       /// <summary>
       /// Matches the text code against the integer Code as a string, so leading zeros never match.
-      /// A null date fails both bounds and gives null.
+      /// A period with no end date is open. A null date fails the bounds and gives null.
       /// </summary>
       public decimal? GetRegionalServiceTariff(string code, DateTime? serviceDate)
       {
          var regionalService = _servicesList.FirstOrDefault(s => s.Code.ToString() == code
                                                                && s.DateBegin <= serviceDate &&
-                                                               s.DateEnd >= serviceDate);
+                                                               (s.DateEnd == null || s.DateEnd >= serviceDate));
 
          return regionalService?.Tariff;
       }

@@ -1,6 +1,6 @@
 using System.Data;
 using Ixmetix.Extensions;
-using Ixmetix.Models;
+using Calrilor.Entity;
 
 namespace Ixmetix.ImportDbf.Readers
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using Ixmetix.Extensions;
-using Ixmetix.Models;
+using Calrilor.Entity;
 
 namespace Ixmetix.ImportDbf.Readers
 {

@@ -1,7 +1,7 @@
 using System.Data;
 using Ixmetix.Extensions;
 using Ixmetix.ImportDbf.Common;
-using Ixmetix.Models;
+using Calrilor.Entity;
 
 namespace Ixmetix.ImportDbf.Readers
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using Ixmetix.Extensions;
 using Ixmetix.ImportDbf.Common;
-using Ixmetix.Models;
+using Calrilor.Entity;
 
 namespace Ixmetix.ImportDbf.Readers
 {

@@ -13,7 +13,7 @@ namespace XmlTest.ForXml
         {
             var dt = new DataTable();
             foreach (DataColumn c in updDt.Columns)
-                dt.Columns.Add(c.ColumnName, updDt.Columns[0].DataType);
+                dt.Columns.Add(c.ColumnName, c.DataType);
 
             foreach (DataRow row in updDt.Rows)
             {
