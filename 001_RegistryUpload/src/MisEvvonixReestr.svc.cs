@@ -411,6 +411,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -445,6 +447,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -479,6 +483,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -514,6 +520,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else

@@ -1,0 +1,71 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Text;
+
+namespace RegistryUpload.Tests
+{
+    /// <summary>
+    /// The service in a ServiceHost on loopback over SQLite files made from the schemas, and a
+    /// channel of its contract. Clinic 460001's database holds invoice 7 of March 2024 with one
+    /// patient, an app case, an ambulatory case with a step and a dental case with a service.
+    /// </summary>
+    public class ServiceFixture : IDisposable
+    {
+        public const string Token = "YOUR-ACCESS-TOKEN";
+        public readonly IMisEvvonixReestr Client;
+        readonly ServiceHost _host;
+
+        public ServiceFixture()
+        {
+            var folder = Databases.NewFolder();
+            Databases.Create(folder, "hub", "hub", "RegistryUploadCalrilor");
+            Databases.Create(folder, "hub_local", "hub", "RegistryUploadLocalCalrilor");
+            Databases.Create(folder, "log", "log", "RegistryUploadLog");
+            Databases.Create(folder, "catalogue", "catalogue", "EMKEntities");
+            Databases.Execute("EMKEntities", string.Format(
+                "INSERT INTO Lpu (mcod, NameServer, NameDb, LoginDb, PasswordDd) VALUES ('460001', '{0}', 'mis', 'mis', 'mis')", folder));
+            Databases.Create(folder, "mis", "mis", "mis");
+            Databases.Execute("mis", @"
+INSERT INTO ID_VALUES (KEY_NAME, LAST_VALUE) VALUES ('OMI_INVOICES', 7);
+INSERT INTO OMI_INVOICES (OMI_INVOICES_ID, CURR_FILIAL_ID, MOUNTH, YEAR) VALUES (7, 1, '03', '2024');
+INSERT INTO MOTCONSU (MOTCONSU_ID, KRN_GUID) VALUES (100, 'visit-100');
+INSERT INTO CIM10 (CIM10_ID, CODE) VALUES (5, 'J06.9');
+INSERT INTO DATA_DIAGNOSIS (DATA22_ID, MOTCONSU_ID, PATIENTS_ID, SS_LKA_CIM10, ED_DIAGNOSIS_TYPES_ID) VALUES (1, 100, 1, 5, 3);
+INSERT INTO D3patient_oms (OMI_INVOICES_ID, ID_PAC, FAM, W) VALUES (7, 'pac-1', 'Петров', 1);
+INSERT INTO D3zsl_oms (OMI_INVOICES_ID, ZSL_ID, FAM, W, IDSP, USL_OK, USERID) VALUES (7, 'zsl-amb', 'Петров', 1, 29, 3, 1);
+INSERT INTO D3sl_oms (D3_ZSLGID, SL_ID, DS1) VALUES ('zsl-amb', 'sl-amb', 'J06.9');
+INSERT INTO D3zslall_oms (OMI_INVOICES_ID, OMI_INVOICES_EV_ID, ZSL_ID, SL_ID, FAM, IM, W, IDSP, USL_OK, USERID, napr, onko, diag, DS1)
+  VALUES (7, 100, 'zsl-app', 'sl-app', 'Петров', 'Петр', 1, 29, 3, 1, 0, 0, 0, 'J06.9');
+INSERT INTO D3zslallStomat_oms (OMI_INVOICES_ID, OMI_INVOICES_EV_ID, ZSL_ID, SL_ID, FAM, W, IDSP, USL_OK, USERID)
+  VALUES (7, 200, 'zsl-stom', 'sl-stom', 'Петров', 1, 29, 3, 1);
+INSERT INTO D3UslStomat_oms (OMI_INVOICES_EV_ID, CODE_USL) VALUES (200, 'B01.065.001');");
+
+            var address = "http://127.0.0.1:" + FreePort() + "/MisEvvonixReestr.svc";
+            var binding = new CustomBinding(
+                new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, Encoding.UTF8),
+                new HttpTransportBindingElement { MaxReceivedMessageSize = int.MaxValue });
+            _host = new ServiceHost(typeof(MisEvvonixReestr));
+            _host.AddServiceEndpoint(typeof(IMisEvvonixReestr), binding, address);
+            _host.Open();
+            Client = new ChannelFactory<IMisEvvonixReestr>(binding, new EndpointAddress(address)).CreateChannel();
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            ((IClientChannel)Client).Abort();
+            _host.Abort();
+        }
+    }
+}
