@@ -65,7 +65,8 @@ namespace RegistryUpload.ClientConsole
             var flk = argParser["flk"];
             var flkOne = argParser["flkone"];
             var reestruploadNotDataConsultationCloseToDoctor = argParser["reestruploadNotDataConsultationCloseToDoctor"];
-            IOperatorService operatorService = new OperatorService();
+            new InitCommand().Run();
+            IOperatorService operatorService = RegistryUpload.Core.Infrastructure.Di.Resolve<IOperatorService>();
             if (flk != null)
             {
                 operatorService.StartFlk();
@@ -102,8 +103,8 @@ namespace RegistryUpload.ClientConsole
                 }
             }
 
-            // The loop has no exit condition. After each pass it asks for a new month and year, so
-            // the process runs until it is killed.
+            // After each pass the loop asks for a new month and year. It ends only when standard
+            // input ends (ReadLine returns null).
             while (true)
             {
                 // Deletion runs only when neither upload flag is given. The facility code, month
@@ -119,6 +120,7 @@ namespace RegistryUpload.ClientConsole
                             month = Console.ReadLine();
                             Console.WriteLine("Введите год удаления реестра");
                             year = Console.ReadLine();
+                            if (year == null) return;
                             // Restarts the pass so the freshly typed values are checked again
                             // before any conversion.
                             continue;
@@ -142,6 +144,7 @@ namespace RegistryUpload.ClientConsole
                         Console.WriteLine("Пустой код МО для запроса метода");
                         Console.WriteLine("Введите номер вашего МО из справочника F003");
                         lpuSimple = Console.ReadLine();
+                        if (lpuSimple == null) return;
                         continue;
                     }
                 }
@@ -216,6 +219,7 @@ namespace RegistryUpload.ClientConsole
                             Console.WriteLine("Пустой код МО для запроса метода");
                             Console.WriteLine("Введите номер вашего МО из справочника F003");
                             lpuSimple = Console.ReadLine();
+                            if (lpuSimple == null) return;
                             continue;
                         }
                     }
@@ -225,6 +229,7 @@ namespace RegistryUpload.ClientConsole
                 month = Console.ReadLine();
                 Console.WriteLine("Введите год загрузки реестра");
                 year = Console.ReadLine();
+                if (year == null) return;
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Calrilor.Entity;
+using Stubs.SqlServer;
 
 namespace Calrilor.Entity.Example
 {
@@ -18,7 +19,7 @@ namespace Calrilor.Entity.Example
                 Console.Error.WriteLine("usage: Calrilor.Entity.Example <sqlite file>");
                 return 2;
             }
-            using (var connection = SqliteStandIn.Open(args[0]))
+            using (var connection = SqliteStandIn.Open("Data Source=" + args[0]))
             {
                 SqliteStandIn.Execute(connection,
                     "CREATE TABLE IF NOT EXISTS D3_SCHET_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT," +

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Calrilor.Entity;
-using Calrilor.Entity.Example;
+using Stubs.SqlServer;
 using Xunit;
 
 namespace Calrilor.Entity.Tests
@@ -15,7 +15,7 @@ namespace Calrilor.Entity.Tests
             var file = Path.Combine(Path.GetTempPath(), "calrilor-entity-" + Guid.NewGuid().ToString("N") + ".db");
             try
             {
-                using (var connection = SqliteStandIn.Open(file))
+                using (var connection = SqliteStandIn.Open("Data Source=" + file))
                 {
                     SqliteStandIn.Execute(connection,
                         "CREATE TABLE D3_SCHET_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT, CODE NUMERIC, CODE_MO TEXT," +

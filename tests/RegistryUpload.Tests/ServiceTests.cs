@@ -57,7 +57,7 @@ namespace RegistryUpload.Tests
         public void AddSchet_answers_the_new_invoice_id()
         {
             var id = Ok(_client.AddSchet(Token, Lpu, 4, 2024));
-            Assert.True(id > 7);
+            Assert.Equal(21, id);
             Assert.Equal("2024", Ok(_client.GetOmiInvoces(Token, Lpu, id)).YEAR);
         }
 

@@ -49,6 +49,10 @@ namespace RegistryUpload.ClientConsole.Common
         ///     Токен
         /// </summary>
         public const string TokenSystem = "YOUR-SYSTEM-TOKEN";
+        /// <summary>
+        ///     Токен доступа, который проверяет сервис
+        /// </summary>
+        public const string tokenEmisz = "YOUR-ACCESS-TOKEN";
     }
     public class OmiDoctype
     {

@@ -10,7 +10,7 @@ namespace Ixmetix.ImportDbf
     {
         public void Import(FileInfo[] files)
         {
-            throw new NotImplementedException("issue 7");
+            DbfRegistryImport.Import(files, "C");
         }
     }
 }

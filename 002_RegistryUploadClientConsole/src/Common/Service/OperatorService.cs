@@ -45,9 +45,9 @@ namespace RegistryUpload.ClientConsole.Common.Service
         /// <summary>
         /// Processes every hub invoice for the given period with CH_STATUS_FLK == 1. For each one
         /// it replaces the clinic's stored error rows with the hub's comments, then sets the hub
-        /// invoice to ProgressPro. Any exception ends the whole run and is returned in result.
+        /// invoice to в_процессе_загрузки. Any exception ends the whole run and is returned in result.
         /// </summary>
-        public OperationResult StartFlk(int year, int month)
+        public OperationResult StartFlk(int month, int year)
         {
             var result = new OperationResult();
             try
@@ -95,7 +95,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
                                 }
                                 // The status changes only when the comment query succeeded, even
                                 // if some inserts failed.
-                                UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.ProgressPro);
+                                UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.в_процессе_загрузки);
                             }
                         }
                     }
@@ -174,7 +174,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
 
 
                                     }
-                                    UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.ProgressPro);
+                                    UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.в_процессе_загрузки);
                                 }
                             }
                         }
@@ -237,7 +237,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
 
 
                                 }
-                                UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.ProgressPro);
+                                UpdateSchetStatusCalrilor(item.CODE_MO, item.ID, StatusSchetFlk.в_процессе_загрузки);
                             }
                         }
                     }
@@ -265,9 +265,10 @@ namespace RegistryUpload.ClientConsole.Common.Service
             {
                 // The timeout is raised on both the factory binding and the endpoint binding so
                 // long uploads are not cut off by the default send timeout. It has to be set
-                // before the first call opens the channel.
-                client.ChannelFactory.Endpoint.Binding.SendTimeout = TimeSpan.MaxValue;
-                client.Endpoint.Binding.SendTimeout = TimeSpan.MaxValue;
+                // before the first call opens the channel. Mono's web request takes at most
+                // int.MaxValue milliseconds (TimeSpan.MaxValue throws ArgumentOutOfRangeException).
+                client.ChannelFactory.Endpoint.Binding.SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
+                client.Endpoint.Binding.SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
 
                 var listLpu = _emkRepository.GetReestrUploadLpu();
                 if (listLpu.Success)
@@ -459,7 +460,9 @@ namespace RegistryUpload.ClientConsole.Common.Service
             ControlResourcesLoger.LogDedug("Запрашиваем данные на сервисе");
             OutError outError = new OutError();
             var errors = new List<string>();
-            client.Endpoint.Behaviors.Add(new SimpleEndpointBehavior());
+            // One per client: the endpoint refuses a second behavior of the same type.
+            if (client.Endpoint.Behaviors.Find<SimpleEndpointBehavior>() == null)
+                client.Endpoint.Behaviors.Add(new SimpleEndpointBehavior());
 
             try
             {
@@ -672,8 +675,8 @@ namespace RegistryUpload.ClientConsole.Common.Service
 
         /// <summary>
         /// Loads one clinic invoice in this order: find or create the hub invoice, mark it
-        /// ProgressPro, call DeleteSchet for the period, send the outpatient and dental cases, then
-        /// mark it LoadOk.
+        /// в_процессе_загрузки, call DeleteSchet for the period, send the outpatient and dental cases, then
+        /// mark it обновлен_подлежит_проверке.
         /// </summary>
         public OperationResult<OutError> StartDataUploadOne(int idSchetMis, string nameBase)
         {
@@ -702,7 +705,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
                                 schetIdCalrilor = schet.Data.Single().ID;
                             }
 
-                            UpdateSchetStatusCalrilor(idLpu, schetIdCalrilor, StatusSchetFlk.ProgressPro);
+                            UpdateSchetStatusCalrilor(idLpu, schetIdCalrilor, StatusSchetFlk.в_процессе_загрузки);
 
                             // The result of this call is ignored, so the case loads go ahead even
                             // if the delete fails.
@@ -721,9 +724,9 @@ namespace RegistryUpload.ClientConsole.Common.Service
 
                             result.Data.MessengErrors.AddRange(r.MessengErrors);
                             result.Data.MessengErrors.AddRange(s.MessengErrors);
-                            // LoadOk is set even when some cases failed. Those failures are
+                            // обновлен_подлежит_проверке is set even when some cases failed. Those failures are
                             // reported only through result.Data.
-                            UpdateSchetStatusCalrilor(idLpu, schetIdCalrilor, StatusSchetFlk.LoadOk);
+                            UpdateSchetStatusCalrilor(idLpu, schetIdCalrilor, StatusSchetFlk.обновлен_подлежит_проверке);
 
                         }
                         else
