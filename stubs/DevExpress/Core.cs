@@ -3,7 +3,6 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Input;
 
 namespace DevExpress.Xpf.Core
 {
@@ -56,8 +55,8 @@ namespace DevExpress.Xpf.Core
 
     /// <summary>
     /// A TabControl whose tabs, when the view asks for it, carry a hide button: it hides the tab and
-    /// raises TabHidden (as DevExpress does by default). Ctrl+F4 removes the selected tab: TabRemoving
-    /// first (it can cancel), then the tab leaves Items.
+    /// raises TabHidden (as DevExpress does by default). TabRemoving is declared for the handlers
+    /// that 008 attaches; with 008's settings no tab is removed by the control itself.
     /// </summary>
     public class DXTabControl : TabControl
     {
@@ -93,16 +92,6 @@ namespace DevExpress.Xpf.Core
             base.PrepareContainerForItemOverride(element, item);
             if (element is TabItem tab)
                 UpdateHideButton(tab);
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (!e.Handled && e.Key == Key.F4 && Keyboard.Modifiers == ModifierKeys.Control && SelectedIndex >= 0)
-            {
-                RemoveTab(SelectedIndex);
-                e.Handled = true;
-            }
         }
 
         internal void UpdateHideButtons()
@@ -144,14 +133,6 @@ namespace DevExpress.Xpf.Core
                 SelectedIndex = Enumerable.Range(0, Items.Count).Where(i => i != index && (ItemContainerGenerator.ContainerFromIndex(i) as UIElement)?.Visibility == Visibility.Visible).DefaultIfEmpty(-1).First();
             tab.Visibility = Visibility.Collapsed;
             TabHidden?.Invoke(this, new TabControlTabHiddenEventArgs(index));
-        }
-
-        private void RemoveTab(int index)
-        {
-            var args = new TabControlTabRemovingEventArgs(index);
-            TabRemoving?.Invoke(this, args);
-            if (!args.Cancel && index < Items.Count)
-                Items.RemoveAt(index);
         }
     }
 
