@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using Stubs.SqlServer;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
@@ -64,21 +65,8 @@ namespace BLToolkit.Data
         /// <summary>A SQL Server connection string turned into a SQLite one.</summary>
         static string ToSqlite(string sqlServer, out string file)
         {
-            var b = new DbConnectionStringBuilder { ConnectionString = sqlServer };
-            string source = Get(b, "Data Source", "Server", "Address", "Addr", "Network Address") ?? ".";
-            string catalog = Get(b, "Initial Catalog", "Database");
-            file = Path.GetFullPath(string.IsNullOrEmpty(catalog) ? source : Path.Combine(source, catalog + ".db"));
+            file = Path.GetFullPath(SqliteStandIn.DatabaseFile(sqlServer));
             return "Data Source=" + file + ";Version=3";
-        }
-
-        static string Get(DbConnectionStringBuilder b, params string[] names)
-        {
-            foreach (var n in names)
-            {
-                object v;
-                if (b.TryGetValue(n, out v) && v != null && v.ToString().Length > 0) return v.ToString();
-            }
-            return null;
         }
 
         public string ProviderName { get; private set; }

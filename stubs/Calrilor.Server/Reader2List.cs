@@ -8,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using Stubs.SqlServer;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
@@ -164,21 +165,10 @@ namespace Calrilor.Server
         /// </summary>
         private static string ToSqliteConnectionString(DbProviderFactory factory, string cs)
         {
-            var given = new DbConnectionStringBuilder { ConnectionString = cs ?? "" };
-            var source = Value(given, "Data Source") ?? Value(given, "Server");
-            var catalog = Value(given, "Initial Catalog") ?? Value(given, "Database");
-            if (string.IsNullOrWhiteSpace(source))
-                throw new ArgumentException("The connection string names no Data Source.");
-            var file = string.IsNullOrWhiteSpace(catalog) ? source : Path.Combine(source, catalog + ".db");
             var builder = factory.CreateConnectionStringBuilder();
-            builder["Data Source"] = file;
+            builder["Data Source"] = SqliteStandIn.DatabaseFile(cs);
             builder["FailIfMissing"] = true;
             return builder.ConnectionString;
-        }
-
-        private static string Value(DbConnectionStringBuilder builder, string key)
-        {
-            return builder.TryGetValue(key, out var value) ? value?.ToString().Trim() : null;
         }
 
         private static object ConvertTo(object value, Type type)

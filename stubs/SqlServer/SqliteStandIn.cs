@@ -1,6 +1,6 @@
-// Stand-in for SQL Server under LINQ to SQL: opens the SQLite file that takes a SQL Server
-// database's place (Mono.Data.Sqlite) and adapts the one statement SQLite does not read. Linked
-// into each project that opens a DataContext here.
+// Stand-in for SQL Server: maps a SQL Server connection string to the SQLite file that takes the
+// database's place and, under LINQ to SQL, opens it (Mono.Data.Sqlite) and adapts the one statement
+// SQLite does not read. Linked into each project that opens a database here.
 using System.Data;
 using System.Data.Common;
 using System.IO;
@@ -18,8 +18,7 @@ namespace Stubs.SqlServer
     {
         internal static DbConnection Open(string cs)
         {
-            var given = new DbConnectionStringBuilder { ConnectionString = cs };
-            var file = given.ContainsKey("Initial Catalog") ? Path.Combine((string)given["Data Source"], given["Initial Catalog"] + ".db") : (string)given["Data Source"];
+            var file = DatabaseFile(cs);
             var inner = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection();
             inner.ConnectionString = "Data Source=" + file;
             inner.Open();
@@ -33,6 +32,26 @@ namespace Stubs.SqlServer
                 attach.ExecuteNonQuery();
             }
             return new Connection(inner);
+        }
+
+        /// <summary>
+        /// The SQLite file that a connection string in SQL Server's form names; User ID and
+        /// Password are accepted and not used.
+        /// </summary>
+        internal static string DatabaseFile(string cs)
+        {
+            var given = new DbConnectionStringBuilder { ConnectionString = cs ?? "" };
+            var source = Value(given, "Data Source", "Server", "Address", "Addr", "Network Address") ?? ".";
+            var catalog = Value(given, "Initial Catalog", "Database");
+            return catalog == null ? source : Path.Combine(source, catalog + ".db");
+        }
+
+        private static string Value(DbConnectionStringBuilder given, params string[] keys)
+        {
+            foreach (var key in keys)
+                if (given.TryGetValue(key, out var value) && !string.IsNullOrWhiteSpace(value?.ToString()))
+                    return value.ToString().Trim();
+            return null;
         }
 
         internal static int Execute(DbConnection connection, string sql)

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using Calrilor.Entity;
