@@ -2,7 +2,7 @@
 
 -- Reestar_Monitoring (004_DataModel/src/DataModel/Reestar_Monitoring.cs)
 CREATE TABLE Reestar_Monitoring (
-    ID INTEGER PRIMARY KEY,
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
     DateCreate TEXT,
     IdLpu TEXT,
     MonitoringEvent TEXT,
@@ -18,7 +18,7 @@ CREATE TABLE Reestar_Monitoring (
 
 -- Reestr_Loger (004_DataModel/src/DataModel/Reestr_Loger.cs)
 CREATE TABLE Reestr_Loger (
-    ID INTEGER PRIMARY KEY,
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
     DateCreate TEXT,
     IdLpu TEXT,
     ErrorCode INTEGER,
@@ -30,7 +30,7 @@ CREATE TABLE Reestr_Loger (
 
 -- Reestr_LogerInCalrilor (004_DataModel/src/DataModel/Reestr_LogerInCalrilor.cs)
 CREATE TABLE Reestr_LogerInCalrilor (
-    ID INTEGER PRIMARY KEY,
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
     DateCreate TEXT,
     IdLpu TEXT,
     ErrorCode INTEGER,
@@ -42,7 +42,7 @@ CREATE TABLE Reestr_LogerInCalrilor (
 
 -- Reestr_SprErrorCode (004_DataModel/src/DataModel/Reestr_SprErrorCode.cs)
 CREATE TABLE Reestr_SprErrorCode (
-    ID INTEGER PRIMARY KEY,
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
     ErrorCode INTEGER,
     Name TEXT
 );

@@ -816,3 +816,6 @@ CREATE TABLE D3UslStomat_oms (
     COMENTU TEXT,
     OMI_INVOICES_EV_ID INTEGER
 );
+
+-- The counter that AddSchet takes the next OMI_INVOICES_ID from (the last key given).
+INSERT INTO ID_VALUES (KEY_NAME, LAST_VALUE) VALUES ('OMI_INVOICES', 0);

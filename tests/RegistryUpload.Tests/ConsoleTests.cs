@@ -67,9 +67,28 @@ namespace RegistryUpload.Tests
             using (var hub = Hub())
             {
                 var invoice = HubInvoice(hub, "460001", 4);
-                Assert.Equal(new[] { "sl-apr" }, HubSteps(hub, invoice.ID));
+                Assert.Equal(new[] { "sl-apr", "sl-aps" }, HubSteps(hub, invoice.ID));
                 Assert.Equal(0, invoice.CH_STATUS_FLK);
+                // Values whose MIS and transfer types differ arrive converted.
+                var napr = hub.D3_NAPR_OMS.Single(x => x.D3NAPROMSD3SLOMS.SL_ID == "sl-apr");
+                Assert.Equal(new int?[] { 3, 2 }, new[] { napr.NAPR_V, napr.MET_ISSL });
+                var onko = hub.D3_ONK_SL_OMS.Single(x => x.D3ONKSLOMSD3SLOMS.SL_ID == "sl-apr");
+                Assert.Equal(new decimal?[] { 1, 40 }, new decimal?[] { onko.MTSTZ, onko.SOD });
+                Assert.Equal(1, hub.D3_B_DIAG_OMS.Single(x => x.D3_ONKSLID == onko.ID).REC_RSLT);
+                Assert.Equal(3m, hub.D3_SL_OMS.Single(x => x.SL_ID == "sl-aps").ED_COL);
+                var usl = hub.D3_USL_OMS.Single(x => x.CODE_USL == "A16.07.002");
+                Assert.Equal(new object[] { "5001", 1, 171 }, new object[] { usl.IDSERV, usl.DET, usl.PROFIL });
             }
+        }
+
+        [Fact]
+        public void Reestrupload_period_run_twice_makes_one_clinic_invoice_of_a_month_without_one()
+        {
+            _operator.StartDataUpload(9, 2024);
+            _operator.StartDataUpload(9, 2024);
+
+            using (var mis = new EmisEvvonixContext("Sql", "mis"))
+                Assert.Equal(1, mis.OMI_INVOICES.Count(x => x.MOUNTH == "09" && x.YEAR == "2024"));
         }
 
         [Fact]

@@ -23,6 +23,7 @@ namespace RegistryUpload.Tests
             var pacient = Insert(db, new D3_PACIENT_OMS { D3_SCID = schet, FAM = "Иванов" });
             var zsl = Insert(db, new D3_ZSL_OMS { D3_SCID = schet, D3_PID = pacient });
             var sl = Insert(db, new D3_SL_OMS { D3_ZSLID = zsl });
+            Insert(db, new D3_DSS_OMS { D3_SLID = sl, DS = "E11.9" });
             Insert(db, new D3_CONS_OMS { D3_SLID = sl });
             Insert(db, new D3_USL_OMS { D3_ZSLID = zsl, D3_SLID = sl });
             var onkSl = Insert(db, new D3_ONK_SL_OMS { D3_SLID = sl });
@@ -38,8 +39,8 @@ namespace RegistryUpload.Tests
             int deleted, kept;
             using (var db = new CalrilorContext("Sql", "RegistryUploadCalrilor"))
             {
-                deleted = AddHubInvoice(db, "460001");
                 kept = AddHubInvoice(db, "460002");
+                deleted = AddHubInvoice(db, "460001");
             }
 
             var result = new CalrilorRepository().DeleteSchetOms(deleted);
@@ -56,6 +57,9 @@ namespace RegistryUpload.Tests
                 Assert.Equal(1, db.D3_ONK_SL_OMS.Count());
                 Assert.Equal(1, db.D3_ONK_USL_OMS.Count());
                 Assert.Equal(1, db.D3_LEK_PR_OMS.Count());
+                // A reloaded case's step gets a new key: no diagnosis row of a deleted step is its.
+                var reloaded = Insert(db, new D3_SL_OMS { D3_ZSLID = kept });
+                Assert.False(db.D3_DSS_OMS.Any(x => x.D3_SLID == reloaded));
             }
             Assert.False(new CalrilorRepository().DeleteSchetOms(9999).Success);
         }
@@ -80,7 +84,7 @@ namespace RegistryUpload.Tests
         public void InsertOmiInvoices_takes_the_next_key_from_ID_VALUES_each_time()
         {
             CreateClinics();
-            Databases.Execute("mis1", "INSERT INTO ID_VALUES (KEY_NAME, LAST_VALUE) VALUES ('OMI_INVOICES', 41)");
+            Databases.Execute("mis1", "UPDATE ID_VALUES SET LAST_VALUE = 41 WHERE KEY_NAME = 'OMI_INVOICES'");
             var repository = new MisRepository();
 
             var first = repository.InsertOmiInvoices("460001", new OMI_INVOICES { MOUNTH = "03", YEAR = "2024" });
@@ -96,6 +100,7 @@ namespace RegistryUpload.Tests
         public void InsertOmiInvoices_without_a_counter_row_writes_nothing()
         {
             CreateClinics();
+            Databases.Execute("mis1", "DELETE FROM ID_VALUES");
             var repository = new MisRepository();
 
             var result = repository.InsertOmiInvoices("460001", new OMI_INVOICES { MOUNTH = "03", YEAR = "2024" });

@@ -118,6 +118,12 @@ namespace RegistryUpload.Tests
             amb.Item2.D3_SCID = id;
             Assert.True(Ok(_client.AddСaseAmbCalrilor(Token, Lpu, amb)) > 0);
             Assert.True(Ok(_client.GetSluchIdCalrilor(Token, Lpu, "sl-amb")) > 0);
+            using (var hub = new CalrilorContext("Sql", "RegistryUploadCalrilor"))
+            {
+                var zsl = hub.D3_ZSL_OMS.Single(x => x.ZSL_ID == "zsl-amb");
+                Assert.Equal(new int?[] { 301, 304, 14 }, new[] { zsl.RSLT, zsl.ISHOD, hub.D3_PACIENT_OMS.Single(x => x.ID == zsl.D3_PID).DOCTYPE });
+                Assert.Equal(97, hub.D3_USL_OMS.Single(x => x.D3_ZSLID == zsl.ID).PROFIL);
+            }
         }
 
         [Fact]

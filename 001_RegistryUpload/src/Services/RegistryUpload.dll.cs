@@ -176,7 +176,7 @@ namespace RegistryUpload.Services
                         }
                         // Cases are added from parallel workers, so the order of the list does not
                         // follow the source order.
-                        result.Data.Add(zslCopy); //Добавление ЗС
+                        lock (result.Data) result.Data.Add(zslCopy); //Добавление ЗС
                     });
                 }
                 else
@@ -239,9 +239,9 @@ namespace RegistryUpload.Services
                                 Parallel.ForEach(resultNapr.Data, x =>
                                 {
                                     var napr = x.ObjectToObject<Napr>();
-                                    zslCopy.Naprs.Add(napr);
+                                    lock (zslCopy.Naprs) zslCopy.Naprs.Add(napr);
                                     var consultation = x.ObjectToObject<Cons>();
-                                    zslCopy.Cons.Add(consultation);
+                                    lock (zslCopy.Cons) zslCopy.Cons.Add(consultation);
                                 });
                             }
                         }
@@ -260,7 +260,7 @@ namespace RegistryUpload.Services
                                 x =>
                                 {
                                     var dss = x.ObjectToObject<Dss>();
-                                    zslCopy.Dss.Add(dss);
+                                    lock (zslCopy.Dss) zslCopy.Dss.Add(dss);
                                 });
                             }
                         }
@@ -319,7 +319,7 @@ namespace RegistryUpload.Services
                                         Parallel.ForEach(resultDiag.Data, x =>
                                         {
                                             var bdiagCopy = x.ObjectToObject<Bdiag>();
-                                            onkosl.Bdiag.Add(bdiagCopy);
+                                            lock (onkosl.Bdiag) onkosl.Bdiag.Add(bdiagCopy);
                                         });
                                     }
                                 }
@@ -327,7 +327,7 @@ namespace RegistryUpload.Services
                                 zslCopy.OnkoSl.Add(onkosl);
                             }
                         }
-                        result.Data.Add(zslCopy);
+                        lock (result.Data) result.Data.Add(zslCopy);
                     });
                 }
                 else
@@ -384,7 +384,7 @@ namespace RegistryUpload.Services
                                     {
                                         ControlResourcesLoger.WriteLine_tab("USL Yes");
                                         var uslCopy = usl.ObjectToObject<Service>();
-                                        zslCopy.Services.Add(uslCopy);
+                                        lock (zslCopy.Services) zslCopy.Services.Add(uslCopy);
                                     });
                                 }
                             }
@@ -405,7 +405,7 @@ namespace RegistryUpload.Services
                                         // source row.
                                         napr.NAPR_MO = x.NAPR_MO;
                                         napr.NAPR_USL = x.NAPR_USL;
-                                        zslCopy.Naprs.Add(napr);
+                                        lock (zslCopy.Naprs) zslCopy.Naprs.Add(napr);
                                     });
                                 }
                             }
@@ -425,7 +425,7 @@ namespace RegistryUpload.Services
                                         // generic copy in the same way.
                                         consultation.DT_CONS = x.DT_CONS;
                                         consultation.PR_CONS = x.PR_CONS;
-                                        zslCopy.Cons.Add(consultation);
+                                        lock (zslCopy.Cons) zslCopy.Cons.Add(consultation);
                                     });
                                 }
                             }
@@ -455,7 +455,7 @@ namespace RegistryUpload.Services
                                                 // DIAG_CODE_DT is assigned explicitly after the
                                                 // generic copy.
                                                 bdiagCopy.DIAG_CODE_DT = bdiag.DIAG_CODE_DT;
-                                                onkoSl.Bdiag.Add(bdiagCopy);
+                                                lock (onkoSl.Bdiag) onkoSl.Bdiag.Add(bdiagCopy);
                                             });
                                         }
                                         var resultBprot = _calrilorRepository.GetBprot(zsl.SL_ID);
@@ -465,7 +465,7 @@ namespace RegistryUpload.Services
                                             Parallel.ForEach(resultBprot.Data, bprot =>
                                             {
                                                 var bprotCopy = bprot.ObjectToObject<Bprot>();
-                                                onkoSl.Bprot.Add(bprotCopy);
+                                                lock (onkoSl.Bprot) onkoSl.Bprot.Add(bprotCopy);
                                             });
                                         }
 
@@ -486,17 +486,17 @@ namespace RegistryUpload.Services
                                                     Parallel.ForEach(resultLekPr.Data, lekpr =>
                                                     {
                                                         var lekprCopy = lekpr.ObjectToObject<LekPr>();
-                                                        onkouslCopy.LekPrs.Add(lekprCopy);
+                                                        lock (onkouslCopy.LekPrs) onkouslCopy.LekPrs.Add(lekprCopy);
                                                     });
                                                 }
-                                                onkoSl.OnkoUsls.Add(onkouslCopy);
+                                                lock (onkoSl.OnkoUsls) onkoSl.OnkoUsls.Add(onkouslCopy);
                                             });
                                         }
-                                        zslCopy.OnkoSl.Add(onkoSl);
+                                        lock (zslCopy.OnkoSl) zslCopy.OnkoSl.Add(onkoSl);
                                     });
                                 }
                             }
-                            result.Data.Add(zslCopy);
+                            lock (result.Data) result.Data.Add(zslCopy);
                         }
                         catch (Exception ex)
                         {
@@ -632,12 +632,12 @@ namespace RegistryUpload.Services
             var operationResult = new OperationResult<int>();
             try
             {
-                // Pads the month to two digits so the date string always has the same layout, for
-                // example 3 becomes "03" and 11 stays "11".
+                // Pads the month to two digits, as GetSchet is asked for it, for example 3 becomes
+                // "03" and 11 stays "11".
                 var m = mounth.ToString().Length == 1 ? "0" + mounth : mounth.ToString();
                 OMI_INVOICES omiInvoices = new OMI_INVOICES()
                 {
-                    MOUNTH = mounth.ToString(),
+                    MOUNTH = m,
                     YEAR = year.ToString(),
                     DATA = DateTime.Now.Date,
                     VERSION = "3.1",

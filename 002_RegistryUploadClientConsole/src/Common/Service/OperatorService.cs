@@ -505,12 +505,12 @@ namespace RegistryUpload.ClientConsole.Common.Service
                         {
                             // Per-case failures are collected so that one bad case does not stop
                             // the rest.
-                            errors.Add(e.Detail.Message);
+                            lock (errors) errors.Add(e.Detail.Message);
                             ControlResourcesLoger.LogDedug(e.Detail.Message);
                         }
                         catch (Exception exc)
                         {
-                            errors.Add(exc.Message);
+                            lock (errors) errors.Add(exc.Message);
                             ControlResourcesLoger.LogDedug(exc.Message);
                         }
                     });
@@ -624,12 +624,12 @@ namespace RegistryUpload.ClientConsole.Common.Service
                         }
                         catch (FaultException<FaultExceptionRegUpload> e)
                         {
-                            errors.Add(e.Detail.Message);
+                            lock (errors) errors.Add(e.Detail.Message);
                             ControlResourcesLoger.LogDedug($"{e.Detail.Message}");
                         }
                         catch (Exception exc)
                         {
-                            errors.Add(exc.Message);
+                            lock (errors) errors.Add(exc.Message);
                             ControlResourcesLoger.LogDedug($"{exc.Message}");
                         }
                     }

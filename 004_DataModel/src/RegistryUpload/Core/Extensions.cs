@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
+using BLToolkit.Mapping;
 using RegistryUpload.Core.Helpers;
 
 namespace RegistryUpload.Core.Extensions
@@ -47,21 +47,12 @@ namespace RegistryUpload.Core.Extensions
         }
 
         /// <summary>
-        /// A new T with the source's same-named properties of assignable types copied.
+        /// A new T with the source's same-named properties copied, each converted to the target's
+        /// type, as BLToolkit's Map does.
         /// </summary>
         public static T ObjectToObject<T>(this object source) where T : new()
         {
-            var target = new T();
-            if (source == null)
-                return target;
-            foreach (var from in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
-            {
-                var to = typeof(T).GetProperty(from.Name, BindingFlags.Public | BindingFlags.Instance);
-                if (to != null && to.CanWrite && from.CanRead && from.GetIndexParameters().Length == 0
-                    && to.PropertyType.IsAssignableFrom(from.PropertyType))
-                    to.SetValue(target, from.GetValue(source));
-            }
-            return target;
+            return source == null ? new T() : Map.ObjectToObject<T>(source);
         }
     }
 }
