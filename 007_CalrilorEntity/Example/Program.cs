@@ -6,8 +6,9 @@ using Stubs.SqlServer;
 namespace Calrilor.Entity.Example
 {
     /// <summary>
-    /// Writes an invoice into D3_SCHET_OMS of a SQLite file through CalrilorDataClassesDataContext,
-    /// changes it in a second context, and lists the table. Usage: Calrilor.Entity.Example &lt;file.db&gt;
+    /// Writes an invoice into D3_SCHET_OMS of a SQLite file made from 004_DataModel/sql/hub.sql through
+    /// CalrilorDataClassesDataContext, changes it in a second context, and lists the table.
+    /// Usage: Calrilor.Entity.Example &lt;file.db&gt;
     /// Set EXAMPLE_LOG to see the SQL that the context sends.
     /// </summary>
     public static class Program
@@ -21,15 +22,6 @@ namespace Calrilor.Entity.Example
             }
             using (var connection = SqliteStandIn.Open("Data Source=" + args[0]))
             {
-                SqliteStandIn.Execute(connection,
-                    "CREATE TABLE IF NOT EXISTS D3_SCHET_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT," +
-                    " CODE NUMERIC, CODE_MO TEXT, YEAR INT, MONTH INT, NSCHET TEXT, DSCHET DATETIME, PLAT TEXT," +
-                    " SUMMAV NUMERIC, SUMMAV_RES NUMERIC, SUMMAV_NRES NUMERIC, COMENTS TEXT, SUMMAP NUMERIC," +
-                    " SUMMAP_RES NUMERIC, SUMMAP_NRES NUMERIC, SANK_MEK NUMERIC, SANK_MEK_RES NUMERIC," +
-                    " SANK_MEK_NRES NUMERIC, SANK_MEE NUMERIC, SANK_EKMP NUMERIC, DISP TEXT, SD_Z INT," +
-                    " OmsFileName TEXT, ZapFileName TEXT, PersFileName TEXT, ZapXmlFile TEXT, PersXmlFile TEXT," +
-                    " SchetType TEXT NOT NULL, ZipFile BLOB, Status TEXT, LOCK_STATUS INT NOT NULL DEFAULT 0)");
-
                 string nschet;
                 using (var db = Open(connection))
                 {

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server: maps a SQL Server connection string to the SQLite file that takes the
-// database's place and, under LINQ to SQL, opens it (Mono.Data.Sqlite) and adapts the one statement
-// SQLite does not read. Linked into each project that opens a database here.
+// database's place and, under LINQ to SQL, opens it (Mono.Data.Sqlite) and adapts the read-back
+// that follows an INSERT or UPDATE, which SQLite does not read. Linked into each project that opens
+// a database here.
 using System.Data;
 using System.Data.Common;
 using System.IO;
@@ -11,8 +12,9 @@ namespace Stubs.SqlServer
     /// Opens a database on SQL Server's stand-in, SQLite, for a LINQ-to-SQL DataContext under Mono,
     /// from a connection string in SQL Server's form (Data Source = folder, Initial Catalog = the
     /// file folder/catalog.db; without Initial Catalog, Data Source is the file). The context writes
-    /// SQL Server's dialect: "[dbo].[X]" resolves as the file is also attached as dbo, and the
-    /// identity read-back that follows an INSERT takes last_insert_rowid().
+    /// SQL Server's dialect: "[dbo].[X]" resolves as the file is also attached as dbo, the
+    /// identity read-back that follows an INSERT takes last_insert_rowid(), and the read-back of
+    /// computed members that follows an UPDATE takes changes() for @@ROWCOUNT.
     /// </summary>
     internal static class SqliteStandIn
     {
@@ -89,8 +91,9 @@ namespace Stubs.SqlServer
             public override string CommandText
             {
                 get => inner.CommandText;
-                set => inner.CommandText = value != null && value.StartsWith("INSERT") ? value.Replace("\nSELECT ", ";\nSELECT ")
-                    .Replace("CONVERT(Int,SCOPE_IDENTITY())", "last_insert_rowid()").Replace("SCOPE_IDENTITY()", "last_insert_rowid()") : value;
+                set => inner.CommandText = value != null && (value.StartsWith("INSERT") || value.StartsWith("UPDATE")) ? value.Replace("\nSELECT ", ";\nSELECT ")
+                    .Replace("CONVERT(Int,SCOPE_IDENTITY())", "last_insert_rowid()").Replace("SCOPE_IDENTITY()", "last_insert_rowid()")
+                    .Replace("@@ROWCOUNT", "changes()") : value;
             }
             public override int CommandTimeout { get => inner.CommandTimeout; set => inner.CommandTimeout = value; }
             public override CommandType CommandType { get => inner.CommandType; set => inner.CommandType = value; }

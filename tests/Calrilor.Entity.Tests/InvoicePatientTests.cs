@@ -12,33 +12,35 @@ namespace Calrilor.Entity.Tests
         [Fact]
         public void InvoiceWithPatientIsSavedAndReadBackThroughTheAssociation()
         {
+            // The database made from the shipped schema, as the README makes it.
             var file = Path.Combine(Path.GetTempPath(), "calrilor-entity-" + Guid.NewGuid().ToString("N") + ".db");
             try
             {
                 using (var connection = SqliteStandIn.Open("Data Source=" + file))
                 {
-                    SqliteStandIn.Execute(connection,
-                        "CREATE TABLE D3_SCHET_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT, CODE NUMERIC, CODE_MO TEXT," +
-                        " YEAR INT, MONTH INT, NSCHET TEXT, DSCHET DATETIME, PLAT TEXT, SUMMAV NUMERIC, SUMMAV_RES NUMERIC," +
-                        " SUMMAV_NRES NUMERIC, COMENTS TEXT, SUMMAP NUMERIC, SUMMAP_RES NUMERIC, SUMMAP_NRES NUMERIC," +
-                        " SANK_MEK NUMERIC, SANK_MEK_RES NUMERIC, SANK_MEK_NRES NUMERIC, SANK_MEE NUMERIC, SANK_EKMP NUMERIC," +
-                        " DISP TEXT, SD_Z INT, OmsFileName TEXT, ZapFileName TEXT, PersFileName TEXT, ZapXmlFile TEXT," +
-                        " PersXmlFile TEXT, SchetType TEXT NOT NULL, ZipFile BLOB, Status TEXT, LOCK_STATUS INT NOT NULL);" +
-                        "CREATE TABLE D3_PACIENT_OMS (ID INTEGER PRIMARY KEY AUTOINCREMENT, D3_SCID INT NOT NULL, ID_PAC TEXT," +
-                        " FAM TEXT, IM TEXT, OT TEXT, W INT NOT NULL, DR DATETIME, FAM_P TEXT, IM_P TEXT, OT_P TEXT, DR_P DATETIME," +
-                        " MR TEXT, DOCTYPE INT, DOCSER TEXT, DOCNUM TEXT, DOCORG TEXT, DOCDATE DATETIME, SNILS TEXT, OKATOG TEXT," +
-                        " OKATOP TEXT, SPOLIS TEXT, NPOLIS TEXT, VPOLIS INT, ENP TEXT, SMO TEXT, SMO_OGRN TEXT, SMO_NAM TEXT," +
-                        " ST_OKATO TEXT, NOVOR TEXT, MSE INT)");
+                    SqliteStandIn.Execute(connection, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "hub.sql")));
 
                     using (var db = new CalrilorDataClassesDataContext(connection))
                     {
                         var schet = new D3_SCHET_OMS { CODE_MO = "370001", YEAR = 2024, MONTH = 5, NSCHET = "5", SchetType = "H" };
-                        schet.D3_PACIENT_OMS.Add(new D3_PACIENT_OMS
+                        var patient = new D3_PACIENT_OMS
                         {
                             ID_PAC = "p-1", FAM = "Ivanova", IM = "Anna", W = 2, DR = new DateTime(1980, 2, 29),
                             VPOLIS = 3, NPOLIS = "3700000000000001", SMO = "37001", NOVOR = "0"
-                        });
+                        };
+                        schet.D3_PACIENT_OMS.Add(patient);
+                        var zsl = new D3_ZSL_OMS { ZSL_ID = "z-1", D3_PGID = "p-1", D3_PACIENT_OMS = patient };
+                        schet.D3_ZSL_OMS.Add(zsl);
+                        zsl.D3_SL_OMS.Add(new D3_SL_OMS { SL_ID = "s-1", D3_ZSLGID = "z-1", DS1 = "J06.9" });
                         db.D3_SCHET_OMS.InsertOnSubmit(schet);
+                        db.SubmitChanges();
+                    }
+
+                    using (var db = new CalrilorDataClassesDataContext(connection))
+                    {
+                        var sl = db.D3_SL_OMS.Where(s => s.SL_ID == "s-1").ToList().Single();
+                        sl.DS1 = "J20.9";
+                        sl.DATE_2 = new DateTime(2024, 5, 14);
                         db.SubmitChanges();
                     }
 
@@ -52,6 +54,9 @@ namespace Calrilor.Entity.Tests
                         Assert.Equal(new DateTime(1980, 2, 29), patient.DR);
                         Assert.Equal(3, patient.VPOLIS);
                         Assert.Equal(1, db.D3_PACIENT_OMS.Count(p => p.D3_SCHET_OMS.NSCHET == "5"));
+                        var sl = schet.D3_ZSL_OMS.Single().D3_SL_OMS.Single();
+                        Assert.Equal("J20.9", sl.DS1);
+                        Assert.Equal(new DateTime(2024, 5, 14), sl.DATE_2);
                     }
                 }
             }

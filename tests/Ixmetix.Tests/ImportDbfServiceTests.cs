@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.Linq.Mapping;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using Calrilor.Entity;
 using Ixmetix.ImportDbf;
 using Xunit;
 using Xunit.Abstractions;
@@ -14,8 +12,8 @@ using static Ixmetix.Tests.DbfWriter;
 namespace Ixmetix.Tests
 {
     /// <summary>
-    /// Each service imports a folder of DBF files into the local database (its D3_* tables made from
-    /// the 007 mapping: every mapped column) and the rows are read back joined by their keys.
+    /// Each service imports a folder of DBF files into the local database and the rows are read back
+    /// joined by their keys.
     /// </summary>
     [Collection(LocalDatabaseCollection.Name)]
     public class ImportDbfServiceTests
@@ -37,13 +35,6 @@ namespace Ixmetix.Tests
         {
             this.database = database;
             this.output = output;
-            var model = new AttributeMappingSource().GetModel(typeof(CalrilorDataClassesDataContext));
-            foreach (var type in new[] { typeof(D3_SCHET_OMS), typeof(D3_PACIENT_OMS), typeof(D3_ZSL_OMS), typeof(D3_SL_OMS), typeof(D3_USL_OMS), typeof(D3_ONK_SL_OMS) })
-            {
-                var table = model.GetTable(type);
-                var columns = table.RowType.PersistentDataMembers.Select(m => "[" + m.MappedName + "] " + (m.IsPrimaryKey ? "INTEGER PRIMARY KEY AUTOINCREMENT" : SqliteType(m.Type)));
-                Query("create table if not exists " + table.TableName.Replace("dbo.", "") + " (" + string.Join(", ", columns) + ")", "");
-            }
         }
 
         [Fact]
@@ -126,12 +117,6 @@ namespace Ixmetix.Tests
                 table.Load(command.ExecuteReader());
                 return table;
             }
-        }
-
-        private static string SqliteType(Type type)
-        {
-            type = Nullable.GetUnderlyingType(type) ?? type;
-            return type == typeof(string) ? "TEXT" : type == typeof(DateTime) ? "DATETIME" : type == typeof(decimal) ? "NUMERIC" : type == typeof(System.Data.Linq.Binary) ? "BLOB" : "INT";
         }
     }
 }

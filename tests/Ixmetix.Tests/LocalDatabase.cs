@@ -7,8 +7,9 @@ using Xunit;
 namespace Ixmetix.Tests
 {
     /// <summary>
-    /// The local database on SQL Server's stand-in: a SQLite file Local.db in a new folder, with the
-    /// rg012 rows that the service tariffs come from. SprClass names it, as the host program does.
+    /// The local database on SQL Server's stand-in: a SQLite file Local.db in a new folder made from
+    /// the shipped schema, with the rg012 rows that the service tariffs come from. SprClass names
+    /// it, as the host program does.
     /// </summary>
     public sealed class LocalDatabase : IDisposable
     {
@@ -21,7 +22,7 @@ namespace Ixmetix.Tests
             {
                 connection.ConnectionString = "Data Source=" + Path.Combine(Folder, "Local.db");
                 connection.Open();
-                Execute(connection, "create table rg012 (LPU_1 integer, PRVS integer, KODUSL integer, SPECNAME text, NUSL text, CODE_USL text, DT_BEG datetime, DT_FIN datetime, TARIF decimal, USL_OK integer)");
+                Execute(connection, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "hub.sql")));
                 AddTariff(connection, 1001, new DateTime(2020, 1, 1), new DateTime(2020, 12, 31), 150.50m);
                 AddTariff(connection, 1001, new DateTime(2021, 1, 1), null, 170.25m);
                 AddTariff(connection, 77, new DateTime(2020, 1, 1), null, 99m);
@@ -38,7 +39,7 @@ namespace Ixmetix.Tests
 
         private static void AddTariff(DbConnection connection, int code, DateTime begin, DateTime? end, decimal tariff)
         {
-            Execute(connection, "insert into rg012 (LPU_1, PRVS, KODUSL, SPECNAME, NUSL, CODE_USL, DT_BEG, DT_FIN, TARIF, USL_OK) values (4, 1, @code, 'spec', 'service', @code, @begin, @end, @tariff, 3)",
+            Execute(connection, "insert into rg012 (KODUSL, DT_BEG, DT_FIN, TARIF) values (@code, @begin, @end, @tariff)",
                 ("@code", code), ("@begin", begin), ("@end", (object)end ?? DBNull.Value), ("@tariff", tariff));
         }
 
