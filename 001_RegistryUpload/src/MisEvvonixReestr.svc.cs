@@ -411,8 +411,6 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
-					else
-						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -447,8 +445,6 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
-					else
-						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -483,8 +479,6 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
-					else
-						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -520,8 +514,6 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
-					else
-						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else

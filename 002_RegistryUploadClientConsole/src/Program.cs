@@ -103,8 +103,8 @@ namespace RegistryUpload.ClientConsole
                 }
             }
 
-            // After each pass the loop asks for a new month and year. It ends only when standard
-            // input ends (ReadLine returns null).
+            // The loop has no exit condition. After each pass it asks for a new month and year, so
+            // the process runs until it is killed.
             while (true)
             {
                 // Deletion runs only when neither upload flag is given. The facility code, month
@@ -120,7 +120,6 @@ namespace RegistryUpload.ClientConsole
                             month = Console.ReadLine();
                             Console.WriteLine("Введите год удаления реестра");
                             year = Console.ReadLine();
-                            if (year == null) return;
                             // Restarts the pass so the freshly typed values are checked again
                             // before any conversion.
                             continue;
@@ -144,7 +143,6 @@ namespace RegistryUpload.ClientConsole
                         Console.WriteLine("Пустой код МО для запроса метода");
                         Console.WriteLine("Введите номер вашего МО из справочника F003");
                         lpuSimple = Console.ReadLine();
-                        if (lpuSimple == null) return;
                         continue;
                     }
                 }
@@ -219,7 +217,6 @@ namespace RegistryUpload.ClientConsole
                             Console.WriteLine("Пустой код МО для запроса метода");
                             Console.WriteLine("Введите номер вашего МО из справочника F003");
                             lpuSimple = Console.ReadLine();
-                            if (lpuSimple == null) return;
                             continue;
                         }
                     }
@@ -229,7 +226,6 @@ namespace RegistryUpload.ClientConsole
                 month = Console.ReadLine();
                 Console.WriteLine("Введите год загрузки реестра");
                 year = Console.ReadLine();
-                if (year == null) return;
             }
         }
     }

@@ -9,7 +9,6 @@ namespace Calrilor.Entity.Example
     /// Writes an invoice into D3_SCHET_OMS of a SQLite file made from 004_DataModel/sql/hub.sql through
     /// CalrilorDataClassesDataContext, changes it in a second context, and lists the table.
     /// Usage: Calrilor.Entity.Example &lt;file.db&gt;
-    /// Set EXAMPLE_LOG to see the SQL that the context sends.
     /// </summary>
     public static class Program
     {
@@ -23,7 +22,7 @@ namespace Calrilor.Entity.Example
             using (var connection = SqliteStandIn.Open("Data Source=" + args[0]))
             {
                 string nschet;
-                using (var db = Open(connection))
+                using (var db = new CalrilorDataClassesDataContext(connection))
                 {
                     nschet = "37-" + (db.D3_SCHET_OMS.Count() + 1);
                     var schet = new D3_SCHET_OMS
@@ -35,7 +34,7 @@ namespace Calrilor.Entity.Example
                     db.SubmitChanges();
                     Console.WriteLine("inserted ID={0} NSCHET={1}", schet.ID, schet.NSCHET);
                 }
-                using (var db = Open(connection))
+                using (var db = new CalrilorDataClassesDataContext(connection))
                 {
                     var schet = db.D3_SCHET_OMS.Where(x => x.NSCHET == nschet).ToList().Single();
                     schet.COMENTS = "checked";
@@ -43,7 +42,7 @@ namespace Calrilor.Entity.Example
                     db.SubmitChanges();
                     Console.WriteLine("updated ID={0}", schet.ID);
                 }
-                using (var db = Open(connection))
+                using (var db = new CalrilorDataClassesDataContext(connection))
                 {
                     foreach (var s in db.D3_SCHET_OMS.Where(x => x.YEAR == 2024).OrderBy(x => x.ID))
                         Console.WriteLine("ID={0} NSCHET={1} DSCHET={2:yyyy-MM-dd} {3}/{4} MO={5} SUMMAV={6} SUMMAP={7} {8}",
@@ -52,14 +51,6 @@ namespace Calrilor.Entity.Example
                 }
             }
             return 0;
-        }
-
-        private static CalrilorDataClassesDataContext Open(System.Data.Common.DbConnection connection)
-        {
-            var db = new CalrilorDataClassesDataContext(connection);
-            if (Environment.GetEnvironmentVariable("EXAMPLE_LOG") != null)
-                db.Log = Console.Out;
-            return db;
         }
     }
 }

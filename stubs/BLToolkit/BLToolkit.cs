@@ -1,4 +1,4 @@
-// Stand-in for BLToolkit (the old .NET ORM, not served by any registry), written from the
+// Stand-in for BLToolkit (the old .NET ORM, not to be had as a package), written from the
 // program's callers and backed by SQLite: the mapping attributes, the object mapper (Map) and the
 // namespaces the callers import. DbManager is in DbManager.cs, the LINQ part in Linq.cs.
 using System;
@@ -44,9 +44,6 @@ namespace BLToolkit.Mapping
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]
     public class NullableAttribute : Attribute
     {
-        public NullableAttribute() { IsNullable = true; }
-        public NullableAttribute(bool isNullable) { IsNullable = isNullable; }
-        public bool IsNullable { get; set; }
     }
 
     /// <summary>

@@ -70,7 +70,6 @@ namespace BLToolkit.Data
         }
 
         public string ProviderName { get; private set; }
-        public string ConfigurationString { get { return _configuration; } }
         /// <summary>The SQLite connection string (null when the configuration is unknown).</summary>
         public string ConnectionString { get { return _connectionString; } }
         /// <summary>The SQL text of the last statement run.</summary>
@@ -100,8 +99,6 @@ namespace BLToolkit.Data
                 return _connection;
             }
         }
-
-        public DbTransaction Transaction { get { return _transaction; } }
 
         /// <summary>The manager's command; its CommandTimeout applies to every statement (0 = no limit).</summary>
         public DbCommand Command
@@ -177,15 +174,6 @@ namespace BLToolkit.Data
             using (var cmd = CurrentCommand()) return cmd.ExecuteNonQuery();
         }
 
-        public object ExecuteScalar()
-        {
-            using (var cmd = CurrentCommand())
-            {
-                var v = cmd.ExecuteScalar();
-                return v is DBNull ? null : v;
-            }
-        }
-
         /// <summary>Rows mapped to T's properties by column name (case-insensitive); a simple T takes the first column.</summary>
         public List<T> ExecuteList<T>()
         {
@@ -193,8 +181,6 @@ namespace BLToolkit.Data
             using (var r = cmd.ExecuteReader())
                 return ReadObjects(r, typeof(T)).Cast<T>().ToList();
         }
-
-        public DataTable ExecuteDataTable() { return ExecuteDataSet().Tables[0]; }
 
         public DataSet ExecuteDataSet()
         {

@@ -7,8 +7,7 @@ namespace Calrilor.Core
     public enum OrgType
     {
         Mo,
-        Smo,
-        Tfoms
+        Smo
     }
 
     public static class ObjHelper

@@ -1,5 +1,5 @@
 // Stand-in for the dBASE OLE DB/ODBC driver ("select * from <file>" filled into a DataTable),
-// which cannot be had here. Reads a dBASE III/IV .dbf file: the header, the field descriptors and
+// which is not to be had as a package. Reads a dBASE III/IV .dbf file: the header, the field descriptors and
 // the records, leaving out the records marked deleted. Values are typed as the driver types them:
 // C -> string (code page 866, trailing blanks cut), D -> DateTime, N/F with decimals -> decimal,
 // N/F without -> int (up to 9 digits), long (up to 18) or decimal, L -> bool; a blank value is

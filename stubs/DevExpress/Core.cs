@@ -29,8 +29,7 @@ namespace DevExpress.Xpf.Core
     public enum HideButtonShowMode
     {
         NoWhere,
-        InAllTabs,
-        InActiveTab
+        InAllTabs
     }
 
     public abstract class TabControlViewBase

@@ -15,9 +15,7 @@ namespace DevExpress.Xpf.Grid
     public enum AutoGenerateColumnsMode
     {
         None,
-        AddNew,
-        KeepOld,
-        RemoveOld
+        AddNew
     }
 
     public class TableView

@@ -43,8 +43,8 @@ namespace Stubs.SqlServer
         internal static string DatabaseFile(string cs)
         {
             var given = new DbConnectionStringBuilder { ConnectionString = cs ?? "" };
-            var source = Value(given, "Data Source", "Server", "Address", "Addr", "Network Address") ?? ".";
-            var catalog = Value(given, "Initial Catalog", "Database");
+            var source = Value(given, "Data Source") ?? ".";
+            var catalog = Value(given, "Initial Catalog");
             return catalog == null ? source : Path.Combine(source, catalog + ".db");
         }
 

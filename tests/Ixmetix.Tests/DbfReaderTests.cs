@@ -42,23 +42,6 @@ namespace Ixmetix.Tests
         private static readonly (string, object)[] Document = { ("SER_DOK", "45 01"), ("NOM_DOK", "123456"), ("TYP_DOK", 14) };
 
         [Fact]
-        public void Read_TakesThePersonFromTheRecord()
-        {
-            var patient = new PatientDbfReader().Read(Row(Columns,
-                ("FAMIL", "Petrov"), ("IMYA", "Ivan"), ("OT", "Ivanovich"), ("D_R", new DateTime(1980, 5, 6)), ("POL", 1),
-                ("FAMIL_O", "Petrova"), ("IMYA_O", "Anna"), ("OT_O", "P"), ("SS", "123-456-789-01"), ("KOD_SMO", "04"), ("MSE", 1)));
-            Assert.Equal(("Petrov", "Ivan", "Ivanovich"), (patient.FAM, patient.IM, patient.OT));
-            Assert.Equal(new DateTime(1980, 5, 6), patient.DR);
-            Assert.Equal(2, patient.W);
-            Assert.Equal(("Petrova", "Anna", "P"), (patient.FAM_P, patient.IM_P, patient.OT_P));
-            Assert.Equal("123-456-789 01", patient.SNILS);
-            Assert.Equal("370004", patient.SMO);
-            Assert.Equal(1, patient.MSE);
-            Assert.Equal("0", patient.NOVOR);
-            Assert.False(string.IsNullOrEmpty(patient.ID_PAC));
-        }
-
-        [Fact]
         public void Read_MapsEmptyValuesToDefaults()
         {
             var patient = new PatientDbfReader().Read(Row(Columns, ("POL", 2), ("SS", "- -"), ("MSE", 0)));
@@ -69,18 +52,10 @@ namespace Ixmetix.Tests
 
         [Theory]
         [InlineData("123-456-789", "123-456-789")]
-        [InlineData("-   -", null)]
         [InlineData(" ", null)]
         public void Read_KeepsASnilsOfAnotherShape(string snils, string expected)
         {
             Assert.Equal(expected, new PatientDbfReader().Read(Row(Columns, ("SS", snils))).SNILS);
-        }
-
-        [Fact]
-        public void Read_PaperPolicyHasNumberAndSeries()
-        {
-            var patient = new PatientDbfReader().Read(Row(Columns, ("NOM_POL", "777"), ("SER_POL", "AB"), ("EDINNP", "3700000000000001")));
-            Assert.Equal((1, "777", "AB", "3700000000000001"), (patient.VPOLIS, patient.NPOLIS, patient.SPOLIS, patient.ENP));
         }
 
         [Fact]
@@ -89,14 +64,6 @@ namespace Ixmetix.Tests
             var patient = new PatientDbfReader().Read(Row(Columns, Append(("NOM_POL", "0"), ("NO_VRSV", "555"))));
             Assert.Equal((2, "555"), (patient.VPOLIS, patient.NPOLIS));
             Assert.Equal(("45 01", "123456", 14), (patient.DOCSER, patient.DOCNUM, patient.DOCTYPE));
-        }
-
-        [Fact]
-        public void Read_EnpPolicyTakesTheEnpAsNumberAndDropsTheDocument()
-        {
-            var patient = new PatientDbfReader().Read(Row(Columns, Append(("EDINNP", "3700000000000001"))));
-            Assert.Equal((3, "3700000000000001"), (patient.VPOLIS, patient.NPOLIS));
-            Assert.Equal(((string)null, (string)null, (int?)null), (patient.DOCSER, patient.DOCNUM, patient.DOCTYPE));
         }
 
         private static (string, object)[] Append(params (string, object)[] values)

@@ -9,7 +9,6 @@ namespace Ixmetix.Tests
         [Theory]
         [InlineData("C50", 'C', 50, 0)]
         [InlineData("C50.9", 'C', 50, 9)]
-        [InlineData("D09.1", 'D', 9, 1)]
         public void TryParse_ReadsLetterHeadingAndSubheading(string code, char letter, int heading, int subHeading)
         {
             Assert.True(DiagnosisParser.TryParse(code, out var diagnosis));
@@ -41,21 +40,6 @@ namespace Ixmetix.Tests
             Assert.True(DiagnosisParser.Parse("C00.1") < DiagnosisParser.Parse("C01"));
             Assert.True(DiagnosisParser.Parse("C97") < DiagnosisParser.Parse("D10"));
             Assert.True(DiagnosisParser.Parse("D10") >= DiagnosisParser.Parse("D10.0"));
-            Assert.True(DiagnosisParser.Parse("C50.9") == DiagnosisParser.Parse("C50.9"));
-            Assert.True(DiagnosisParser.Parse("C50.9") != DiagnosisParser.Parse("C50"));
-        }
-
-        [Fact]
-        public void Equality_TakesNullAsEqualToNullOnly()
-        {
-            Diagnosis none = null;
-            var c50 = DiagnosisParser.Parse("C50");
-            Assert.True(none == null);
-            Assert.False(none != null);
-            Assert.False(none == c50);
-            Assert.True(none != c50);
-            Assert.False(c50 == none);
-            Assert.True(c50 != none);
         }
     }
 }

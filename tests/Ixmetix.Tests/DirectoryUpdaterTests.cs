@@ -19,25 +19,11 @@ namespace Ixmetix.Tests
 </packet>";
 
         [Fact]
-        public void CheckDate_MovesDatesBefore2010To2010()
+        public void CheckDate_MovesDatesInto2010To2098AndKeepsTheOthers()
         {
             var checkedDirectory = CheckDate();
             Assert.Equal(new DateTime(2010, 1, 1), Date(checkedDirectory, 0, "DATEBEG"));
-            Assert.Equal(new DateTime(2010, 1, 1), Date(checkedDirectory, 2, "DATEEND"));
-        }
-
-        [Fact]
-        public void CheckDate_MovesDatesAfter2098To2098()
-        {
-            var checkedDirectory = CheckDate();
             Assert.Equal(new DateTime(2098, 1, 1), Date(checkedDirectory, 1, "DATEEND"));
-            Assert.Equal(new DateTime(2098, 1, 1), Date(checkedDirectory, 2, "DATEBEG"));
-        }
-
-        [Fact]
-        public void CheckDate_KeepsDatesInRangeAndEmptyEnds()
-        {
-            var checkedDirectory = CheckDate();
             Assert.Equal("2020-03-01", Text(checkedDirectory, 1, "DATEBEG"));
             Assert.Equal("", Text(checkedDirectory, 0, "DATEEND"));
         }

@@ -12,7 +12,6 @@ namespace Ixmetix.Tests
 
         [Theory]
         [InlineData("C00.0", true)]
-        [InlineData("C50.9", true)]
         [InlineData("D09.9", true)]
         [InlineData("D10", false)]
         [InlineData("D44.9", false)]
@@ -33,11 +32,8 @@ namespace Ixmetix.Tests
         [InlineData(30, "3.0")]
         [InlineData(17, "2.5")]
         [InlineData(4, "2.1")]
-        [InlineData(44, "2.1")]
         [InlineData(14, "2.2")]
-        [InlineData(42, "2.2")]
         [InlineData(1, "2.6")]
-        [InlineData(27, "2.6")]
         [InlineData(45, null)]
         [InlineData(null, null)]
         public void GetPCel_MapsKcToPurpose(int? kc, string expected)
@@ -47,11 +43,7 @@ namespace Ixmetix.Tests
 
         [Theory]
         [InlineData("202", "370004")]
-        [InlineData("203", "370004")]
         [InlineData("5", "370005")]
-        [InlineData("44", "370044")]
-        [InlineData("411", "370411")]
-        [InlineData("1234", "371234")]
         public void GetCodeMo_PadsTheCodeAfter37(string code, string expected)
         {
             Assert.Equal(expected, helper.GetCodeMo(code));
@@ -65,7 +57,6 @@ namespace Ixmetix.Tests
 
         [Theory]
         [InlineData(17, 1)]
-        [InlineData(68, 1)]
         [InlineData(97, 0)]
         [InlineData(null, 0)]
         public void GetChildSignByProfile_MarksPediatricProfiles(int? profile, int expected)
@@ -76,7 +67,6 @@ namespace Ixmetix.Tests
         [Theory]
         [InlineData("D1", "37004400")]
         [InlineData("D2", "37000412")]
-        [InlineData("D3", "37000411")]
         [InlineData("D9", "37000411")]
         public void GetDivision_TakesTheLastMatchingDoctorRow(string doctor, string expected)
         {

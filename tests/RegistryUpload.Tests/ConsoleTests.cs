@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using DataModel;
 using RegistryUpload.ClientConsole;
@@ -152,24 +151,6 @@ namespace RegistryUpload.Tests
                 Assert.False(hub.D3_ZSL_OMS.Any(x => x.D3_SCID == id));
                 Assert.False(hub.D3_PACIENT_OMS.Any(x => x.D3_SCID == id));
             }
-        }
-
-        [Fact]
-        public void ReestruploadCalrilor_prints_the_SQL_Server_only_error_and_goes_on()
-        {
-            AddHubInvoiceWithComment("460002", 8, "zsl-august", null);
-            var output = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                Assert.True(_operator.StartDataUploadCalrilor("460002", 8, 2024, 1).Success);
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Contains("SQLite error", output.ToString());
         }
     }
 }

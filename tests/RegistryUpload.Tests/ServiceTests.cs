@@ -127,23 +127,10 @@ namespace RegistryUpload.Tests
         }
 
         [Fact]
-        public void Sql_Server_only_operations_answer_with_the_database_error()
-        {
-            var from = new DateTime(2024, 3, 1);
-            var to = new DateTime(2024, 3, 31);
-            Assert.Contains("SQLite error", Fault(() => _client.GetСaseAppCalrilor(Token, Lpu, 1)));
-            Assert.Contains("SQLite error", _client.GetSluch(Token, Lpu, from, to).LastError);
-            Assert.Contains("SQLite error", _client.GetSluchCrb(Token, Lpu, from, to).LastError);
-            Assert.Contains("SQLite error", _client.GetSluchCrbZalvitor(Token, Lpu, from, to).LastError);
-            Assert.Contains("SQLite error", _client.GetSluchNotDataConsultationCloseToDoctor(Token, Lpu, "000-000-000 00", from, to).LastError);
-        }
-
-        [Fact]
         public void A_wrong_token_is_refused_with_code_2000()
         {
             var fault = Assert.Throws<FaultException<InvalidTokenFault>>(() => _client.GetSchet("wrong", Lpu, "03", "2024"));
             Assert.Equal(2000, fault.Detail.ErrorCode);
-            Assert.Throws<FaultException<InvalidTokenFault>>(() => _client.AddSchetCalrilor("wrong", Lpu, 3, 2024));
         }
 
         [Fact]

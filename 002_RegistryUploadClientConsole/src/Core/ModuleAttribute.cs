@@ -4,9 +4,7 @@ namespace RegistryUpload.Core.Attributes
 {
     public enum ModulePriority
     {
-        High,
-        Normal,
-        Low
+        Normal
     }
 
     /// <summary>

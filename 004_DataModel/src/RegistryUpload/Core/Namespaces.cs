@@ -1,4 +1,4 @@
-// Namespaces that the first commit's files import and that hold nothing they use.
+// Namespaces that the project's files import and that hold nothing they use.
 namespace RegistryUpload.Core.Common { }
 namespace RegistryUpload.Core.Database { }
 namespace RegistryUpload.Core.Domain { }

@@ -27,9 +27,8 @@ namespace Ixmetix.ImportDbf.Common
         }
 
         /// <summary>
-        /// A null left operand makes the ordering operators yield false through a lifted
-        /// comparison, while == and != take null as equal to null only; a null right operand
-        /// compares as smaller.
+        /// A null left operand makes every operator, even ==, yield false through a lifted
+        /// comparison; a null right operand compares as smaller.
         /// </summary>
         public static bool operator >(Diagnosis operand1, Diagnosis operand2)
         {
@@ -53,12 +52,12 @@ namespace Ixmetix.ImportDbf.Common
 
         public static bool operator ==(Diagnosis operand1, Diagnosis operand2)
         {
-            return ReferenceEquals(operand1, null) ? ReferenceEquals(operand2, null) : operand1.CompareTo(operand2) == 0;
+            return operand1?.CompareTo(operand2) == 0;
         }
 
         public static bool operator !=(Diagnosis operand1, Diagnosis operand2)
         {
-            return !(operand1 == operand2);
+            return operand1?.CompareTo(operand2) != 0;
         }
     }
 }
