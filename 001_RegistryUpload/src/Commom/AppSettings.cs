@@ -22,7 +22,7 @@ namespace RegistryUpload.Commom
     {
       get
       {
-        return CallerMethod();
+        return new StackFrame(1).GetMethod();
       }
     }
   }
