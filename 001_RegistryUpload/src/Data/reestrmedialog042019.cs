@@ -182,7 +182,7 @@ namespace RegistryUpload.Data
 		/// not sent. AutoSync.Always reads the column back after every insert and update, so the
 		/// property holds the generated key once SubmitChanges returns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
