@@ -64,6 +64,31 @@ namespace RegistryUpload.Tests
             Assert.False(new CalrilorRepository().DeleteSchetOms(9999).Success);
         }
 
+        [Fact]
+        public void Check_flags_all_but_the_first_case_of_each_group_of_matching_visits()
+        {
+            Databases.Create(Databases.NewFolder(), "hub", "hub", "RegistryUploadLocalCalrilor");
+            int schet;
+            var zsl = new int[4];
+            using (var db = new CalrilorContext("Sql", "RegistryUploadLocalCalrilor"))
+            {
+                schet = Insert(db, new D3_SCHET_OMS { CODE_MO = "460001", YEAR = 2024, MONTH = 3, SchetType = "H" });
+                var pacient = Insert(db, new D3_PACIENT_OMS { D3_SCID = schet, FAM = "Иванов", IM = "Иван", OT = "Иванович", DR = new DateTime(1980, 1, 1) });
+                // Two visits on 5 March and two on 20 March; the first of each pair has p_cel25 1.1.
+                for (var i = 0; i < 4; i++)
+                {
+                    var date = new DateTime(2024, 3, i < 2 ? 5 : 20);
+                    zsl[i] = Insert(db, new D3_ZSL_OMS { D3_SCID = schet, D3_PID = pacient, USL_OK = 3, LPU = "460001", DATE_Z_1 = date });
+                    Insert(db, new D3_SL_OMS { D3_ZSLID = zsl[i], PROFIL = 97, DS1 = "J06.9", DATE_1 = date, P_CEL25 = i % 2 == 0 ? "1.1" : "1.0" });
+                }
+            }
+
+            Assert.True(new CalrilorRepository().Check(schet).Success);
+
+            using (var db = new CalrilorContext("Sql", "RegistryUploadLocalCalrilor"))
+                Assert.Equal(new[] { zsl[1], zsl[3] }, db.D3_ZSL_OMS.Where(x => x.EXP_COMENT != null).Select(x => x.ID).OrderBy(x => x).ToArray());
+        }
+
         /// <summary>
         /// A catalogue with clinic 460001 on folder main and 460039 whose database lies only on
         /// its duplicate server.

@@ -1506,8 +1506,8 @@ namespace RegistryUpload.Database.Services.Database
         /// <summary>
         /// Marks duplicate outpatient episodes (USL_OK 3) inside one invoice. Rows count as
         /// duplicates when surname, first name, patronymic, birth date, profile, start date, clinic
-        /// and the first three characters of the diagnosis all match. Within each person and
-        /// profile group, the row with the highest p_cel25 is kept and every other row (RN &gt; 1)
+        /// and the first three characters of the diagnosis all match. Within each group of
+        /// matching rows, the row with the highest p_cel25 is kept and every other row (RN &gt; 1)
         /// gets the МЭК duplication note. When sorting, p_cel25 '1.1' is treated as '5.0', so a
         /// '1.1' visit is the one kept.
         /// </summary>
@@ -1526,7 +1526,7 @@ namespace RegistryUpload.Database.Services.Database
 						context.SetCommand(@"
 select ID, SUMV, '' com--'дублирование случаев в рамках одного реестра' com--,FAM,IM, OT, DR
 from (
-  SELECT   ROW_NUMBER() OVER (PARTITION BY v.FAM, v.IM, v.OT, v.DR, v.PROFIL ORDER BY v.p_cel25 desc) RN
+  SELECT   ROW_NUMBER() OVER (PARTITION BY v.FAM, v.IM, v.OT, v.DR, v.PROFIL, v.date_z_1, v.LPU, v.ds ORDER BY v.p_cel25 desc) RN
         ,v.ID
         ,v.FAM
         ,v.IM
