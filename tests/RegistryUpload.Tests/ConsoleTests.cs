@@ -139,6 +139,12 @@ namespace RegistryUpload.Tests
         }
 
         [Fact]
+        public void ReestruploadCalrilor_without_a_hub_invoice_loads_nothing_and_answers()
+        {
+            Assert.True(_operator.StartDataUploadCalrilor("460002", 11, 2024, 1).Success);
+        }
+
+        [Fact]
         public void DeleteschetHub_empties_the_hub_invoice()
         {
             var id = AddHubInvoiceWithComment("460002", 7, "zsl-july", null);

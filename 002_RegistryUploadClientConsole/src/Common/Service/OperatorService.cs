@@ -291,10 +291,13 @@ namespace RegistryUpload.ClientConsole.Common.Service
                                         int schetIdCalrilor = 0;
                                         // A successful lookup with no data means the hub has no
                                         // invoice yet. It is created here, and AddSchetCalrilor
-                                        // returns 0 if creation fails.
+                                        // returns 0 if creation fails; then the cases of this
+                                        // invoice row are not sent.
                                         if (schet.Data.IsNull())
                                         {
                                             schetIdCalrilor = AddSchetCalrilor(month, year, p.mcod);
+                                            if (schetIdCalrilor == 0)
+                                                continue;
                                         }
                                         else
                                         {
@@ -699,6 +702,8 @@ namespace RegistryUpload.ClientConsole.Common.Service
                             if (schet.Data.IsNull())
                             {
                                 schetIdCalrilor = AddSchetCalrilor(Convert.ToInt16(infoAboutSchet.Data.MOUNTH), Convert.ToInt16(infoAboutSchet.Data.YEAR), idLpu);
+                                if (schetIdCalrilor == 0)
+                                    return result;
                             }
                             else
                             {
@@ -806,10 +811,10 @@ namespace RegistryUpload.ClientConsole.Common.Service
                     Console.WriteLine("Клиент успешно создан");
 
                     var schet = client.GetSchetCalrilor(Constants.tokenEmisz, idLpu, month, year);
-                    if (schet.Success)
+                    if (schet.Success && schet.Data.IsNotNull() && schet.Data.Any())
                     {
                         // Single() expects exactly one hub invoice for the clinic and period, and
-                        // throws otherwise.
+                        // throws when there are several.
                         int schetId = schet.Data.Single().ID;
                         Console.WriteLine($"Есть счет в хаб базе за {month} месяц {year} год");
                         AllCaseAppCalrilor(client, schetId, idLpu, idschetLocal);

@@ -87,11 +87,13 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                                         int idSchetCalrilor = 0;
                                         // A successful reply with no data means there is no hub
                                         // invoice yet, so one is created. If creation fails,
-                                        // AddSchetCalrilor returns 0 and the cases are still sent
-                                        // with invoice id 0.
+                                        // AddSchetCalrilor returns 0 and the cases of this
+                                        // invoice row are not sent.
                                         if (respons.Data.IsNull())
                                         {
                                             idSchetCalrilor = AddSchetCalrilor(client, month, year, p.mcod);
+                                            if (idSchetCalrilor == 0)
+                                                continue;
                                         }
                                         else
                                         {
@@ -276,10 +278,9 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                     var result = client.GetSluchIdCalrilor("YOUR-SERVICE-TOKEN", mcod, p.SL_ID);
                     if (result.Success)
                     {
-                        // A nonzero id leads to an upload and zero is reported as already present.
-                        // This is the opposite of the dental check below, so keep the sense as it
-                        // is.
-                        if (result.Data != 0)
+                        // A zero id leads to an upload and a nonzero id is reported as already
+                        // present.
+                        if (result.Data == 0)
                         {
                             var record = client.AddСaseAppCalrilor("YOUR-SERVICE-TOKEN",
                                 mcod, idSchetCalrilor, p);
@@ -368,6 +369,8 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                             {
                                 idSchetCalrilor = AddSchetCalrilor(client, Convert.ToInt16(invoces.Data.MOUNTH),
                                     Convert.ToInt16(invoces.Data.YEAR), mcod);
+                                if (idSchetCalrilor == 0)
+                                    return operationResult;
                             }
                             else
                             {
@@ -467,11 +470,10 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                     // микро сервис Ямед
                     var respons = client.GetSchetCalrilor("YOUR-SERVICE-TOKEN", idLpu, month,
                         year);
-                    if (respons.Success)
+                    if (respons.Success && respons.Data.IsNotNull() && respons.Data.Any())
                     {
-                        // Single() throws InvalidOperationException when the reply holds zero or
-                        // several invoices. That exception is not caught here, so a successful
-                        // reply with no invoice ends the call with an exception.
+                        // Single() throws InvalidOperationException when the reply holds several
+                        // invoices. That exception is not caught here.
                         var idSchetCalrilor = respons.Data.Single().ID;
                         Console.WriteLine($"Есть счет в хаб базе за {month} месяц {year} год");
                         MedicineSplashScreen.Progress($"Есть счет в хаб базе за {month} месяц {year} год");
