@@ -1265,7 +1265,7 @@ namespace Calrilor.Entity
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="datetime", Storage="_DocDis_END", DbType="datetime")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocDis_END", DbType="datetime")]
 		public System.Nullable<System.DateTime> DocDis_END
 		{
 			get
