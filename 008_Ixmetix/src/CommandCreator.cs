@@ -59,14 +59,14 @@ namespace Ixmetix
             {
                 // Empty and null cells are skipped in both the column and value lists, so the two
                 // lists stay the same length.
-                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null) query += dt.Columns[i].ColumnName + ", ";
+                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null && !dr.IsNull(i)) query += dt.Columns[i].ColumnName + ", ";
             }
             // Drops the trailing ", " from the column list.
             query = query.Substring(0, query.Length - 2);
             query += ") values (";
             for (int i = 0; i < dr.ItemArray.Length; i++)
             {
-                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null) query += $"'{dr.ItemArray[i].ToString().Replace("'", "''")}', ";
+                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null && !dr.IsNull(i)) query += $"'{dr.ItemArray[i].ToString().Replace("'", "''")}', ";
             }
             query = query.Substring(0, query.Length - 2);
             query += ")";
@@ -79,14 +79,14 @@ namespace Ixmetix
             string query = $"insert into {tb} (";
             for (int i = 0; i < dt.Columns.Count; i++)
             {
-                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null) query += dt.Columns[i].ColumnName + ", ";
+                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null && !dr.IsNull(i)) query += dt.Columns[i].ColumnName + ", ";
             }
 
             // No trailing comma is trimmed here because "Id" follows the last column.
             query += $"Id) values (";
             for (int i = 0; i < dr.ItemArray.Length; i++)
             {
-                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null) query += $"'{dr.ItemArray[i].ToString().Replace("'", "''")}', ";
+                if (dr.ItemArray[i] != "" && dr.ItemArray[i] != null && !dr.IsNull(i)) query += $"'{dr.ItemArray[i].ToString().Replace("'", "''")}', ";
             }
 
             // A null id gives an empty string literal, not NULL.

@@ -41,6 +41,8 @@ namespace Ixmetix.Tests
         {
             var row = Row("1", "it's", "2020-01-01", "");
             Assert.Equal("insert into F003 (CODE, NAME, DATEBEG) values ('1', 'it''s', '2020-01-01')", CommandCreator.CreateInsertCommand("F003", row, row.Table));
+            var withNull = Row("2", "b", "2020-01-01", null);
+            Assert.Equal("insert into F003 (CODE, NAME, DATEBEG) values ('2', 'b', '2020-01-01')", CommandCreator.CreateInsertCommand("F003", withNull, withNull.Table));
         }
 
         [Fact]
@@ -48,6 +50,8 @@ namespace Ixmetix.Tests
         {
             var row = Row("1", "a", "2020-01-01", "");
             Assert.Equal("insert into F003 (CODE, NAME, DATEBEG, Id) values ('1', 'a', '2020-01-01', '7')", CommandCreator.CreateInsertCommand("F003", row, row.Table, "7"));
+            var withNull = Row("1", "a", "2020-01-01", null);
+            Assert.Equal("insert into F003 (CODE, NAME, DATEBEG, Id) values ('1', 'a', '2020-01-01', '7')", CommandCreator.CreateInsertCommand("F003", withNull, withNull.Table, "7"));
         }
     }
 }
