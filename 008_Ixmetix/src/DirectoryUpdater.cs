@@ -224,7 +224,6 @@ namespace Ixmetix
             if (name == "rg008")
             {
                 var cmdText = @"truncate table CalcStomatUet";
-                Reader2List.CustomExecuteQuery(cmdText, ReferenceLists.DinamicLocalConnectionString);
                 string command = "";
                 List<rg008_CalcStomatUet> rg008_CSUs = new List<rg008_CalcStomatUet>();
                 using (XmlReader reader = XmlReader.Create(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + name + ".xml"))
@@ -276,18 +275,18 @@ namespace Ixmetix
                                 d.Code ,d.Name ,d.Adult ,d.Child ,d.DATEBEG,d.DATEEND
                                 from @dt d";
                     var dt = Reader2List.ToDataTable(rg008_CSUs);
+                    Reader2List.CustomExecuteQuery(cmdText, ReferenceLists.DinamicLocalConnectionString);
                     Reader2List.SprUpdInsertFromTable(command, ReferenceLists.DinamicLocalConnectionString, dt);
                 }
             }
             else if (name == "rg010")
             {
                 var cmdText = @"truncate table " + name;
-                Reader2List.CustomExecuteQuery(cmdText, ReferenceLists.DinamicLocalConnectionString);
                 string command = "";
                 List<rg010> items = new List<rg010>();
                 using (XmlReader reader = XmlReader.Create(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + name + ".xml"))
                 {
-                    while (reader.Read())
+                    while ((reader.NodeType == XmlNodeType.Element && reader.Name == "MO") || reader.Read())
                     {
                         if (reader.NodeType == XmlNodeType.Element)
                         {
@@ -326,20 +325,19 @@ namespace Ixmetix
                                     d.KOD_LPU ,d.N_ST ,d.NAIM ,d.SR_DL ,d.DT_BEG,d.DT_FIN ,d.TARIF ,d.BZTSZ ,d.KOEF_Z, d.KOEF_UP, d.KOEF_D, d.KOEF_U, d.DN, d.N_ST_STR
                                     from @dt d";
                     var dt = Reader2List.ToDataTable(items);
+                    Reader2List.CustomExecuteQuery(cmdText, ReferenceLists.DinamicLocalConnectionString);
                     Reader2List.SprUpdInsertFromTable(command, ReferenceLists.DinamicLocalConnectionString, dt);
                 }
             }
             else if (name == "rg012")
             {
-                Reader2List.CustomExecuteQuery("truncate table rg012_previous", ReferenceLists.DinamicLocalConnectionString);
-                Reader2List.CustomExecuteQuery("truncate table rg012", ReferenceLists.DinamicLocalConnectionString);
                 string command = "";
                 string command2 = "";
                 List<rg012> rg012 = new List<rg012>();
                 List<rg012_previous> rg012_previous = new List<rg012_previous>();
                 using (XmlReader reader = XmlReader.Create(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + name + ".xml"))
                 {
-                    while (reader.Read())
+                    while ((reader.NodeType == XmlNodeType.Element && reader.Name == "MO") || reader.Read())
                     {
                         if (reader.NodeType == XmlNodeType.Element)
                         {
@@ -401,6 +399,8 @@ namespace Ixmetix
                                         from @dt d";
                     var dt1 = Reader2List.ToDataTable(rg012_previous);
                     var dt2 = Reader2List.ToDataTable(rg012);
+                    Reader2List.CustomExecuteQuery("truncate table rg012_previous", ReferenceLists.DinamicLocalConnectionString);
+                    Reader2List.CustomExecuteQuery("truncate table rg012", ReferenceLists.DinamicLocalConnectionString);
                     Reader2List.SprUpdInsertFromTable(command, ReferenceLists.DinamicLocalConnectionString, dt1);
                     Reader2List.SprUpdInsertFromTable(command2, ReferenceLists.DinamicLocalConnectionString, dt2);
                 }
