@@ -108,6 +108,8 @@ namespace Ixmetix.ForDB
                 dAdapter.Fill(dSet);
                 DataTable dataTable = dSet.Tables[0];
                 string[] s = new string[3];
+                if (dataTable.Rows[0][2] == DBNull.Value)
+                    return new string[] { "0", "0", "0" };
                 if ((int)dataTable.Rows[0][2] + 1 < 10000)
                 {
                     s[2] = ((int)dataTable.Rows[0][2] + 1).ToString();
