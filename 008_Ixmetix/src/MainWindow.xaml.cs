@@ -305,10 +305,14 @@ namespace Ixmetix
                             item.ToString() == "V014" ||
                             item.ToString() == "V011" ||
                             item.ToString()[0] == 'O' && item.ToString()[1] == '0' ||
-                            item.ToString()[0] == 'r' && item.ToString()[1] == 'g' && item.ToString()[2] == '0'
+                            item.ToString()[0] == 'r' && item.ToString()[1] == 'g' && item.ToString()[2] == '0' && item.ToString() != "rg008"
                             )
                         {
                             gc.ItemsSource = Reader2List.CustomAnonymousSelect("Select * from " + item.ToString(), ReferenceLists.LocalConnectionString);
+                        }
+                        else if (item.ToString() == "rg008")
+                        {
+                            gc.ItemsSource = Reader2List.CustomAnonymousSelect("Select * from CalcStomatUet", ReferenceLists.LocalConnectionString);
                         }
                         else
                             gc.ItemsSource = Reader2List.CustomAnonymousSelect("Select * from " + item.ToString() + " where datebeg <= '" + ReferenceLists.today + "' and isnull(DATEEND, '20991231') >= '" + ReferenceLists.today + "'", ReferenceLists.LocalConnectionString);
@@ -762,6 +766,7 @@ namespace Ixmetix
             // it back after a successful reload.
             AddButton.Content = "Перезалить";
             AddButton.Click -= AddUpdate_Button_Click;
+            AddButton.Click -= Reload_Click;
             AddButton.Click += Reload_Click;
             
 
