@@ -481,12 +481,12 @@ namespace RegistryUpload.ClientConsole.Common.Service
 
                         try
                         {
-                            var victimCheck = client.GetSluchIdCalrilor(Constants.tokenEmisz, mcod, p.SL_ID);
-                            if (victimCheck.Success)
+                            var hubSluchId = client.GetSluchIdCalrilor(Constants.tokenEmisz, mcod, p.SL_ID);
+                            if (hubSluchId.Success)
                             {
                                 // Zero from GetSluchIdCalrilor means the hub has no case with this
                                 // SL_ID. Only then is the case added.
-                                if (victimCheck.Data == 0)
+                                if (hubSluchId.Data == 0)
                                 {
                                     var result = client.AddСaseAppCalrilor(Constants.tokenEmisz, mcod, idSchetCalrilor, p);
                                     if (result.Success)
@@ -604,10 +604,10 @@ namespace RegistryUpload.ClientConsole.Common.Service
                     {
                         try
                         {
-                            var victimCheck = client.GetSluchIdCalrilor(Constants.tokenEmisz, mcod, p.SL_ID);
-                            if (victimCheck.Success)
+                            var hubSluchId = client.GetSluchIdCalrilor(Constants.tokenEmisz, mcod, p.SL_ID);
+                            if (hubSluchId.Success)
                             {
-                                if (victimCheck.Data == 0)
+                                if (hubSluchId.Data == 0)
                                 {
                                     var result = client.AddСaseAppStomatCalrilor(Constants.tokenEmisz, mcod, idSchetCalrilor, p);
                                     if (result.Success)
