@@ -887,7 +887,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
                 // rejected.
                 if (mcod != "460026")
                 {
-                    TamperingCalrilorLocal(idschetLocal);
+                    TrimmingCalrilorLocal(idschetLocal);
                 }
                 // Cases already present are in neither count below. For example, a total of 100
                 // with 90 loaded and 4 rejected leaves 6 that were already present.
@@ -906,7 +906,7 @@ namespace RegistryUpload.ClientConsole.Common.Service
         /// Метод выполняет обрезку данных в хаб базе
         /// </summary>
         /// <param name="idschetLocal"></param>
-        public void TamperingCalrilorLocal(int idschetLocal)
+        public void TrimmingCalrilorLocal(int idschetLocal)
         {
             Console.WriteLine("Проверяем реестр на дубликаты");
             var check = _calrilorRepository.Check(idschetLocal);

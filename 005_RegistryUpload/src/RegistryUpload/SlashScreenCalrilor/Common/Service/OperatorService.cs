@@ -579,7 +579,7 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                     // Duplicate removal and merging run only after all cases are written, and are
                     // skipped for clinic code 460039.
                     if (mcod != "460039")
-                        TamperingCalrilorLocal(idschetLocal);
+                        TrimmingCalrilorLocal(idschetLocal);
                     ControlResourcesLoger.LogDedug($" Общее количество случаев {res.Data.Count(x => x.IsNotNull())}");
                     MedicineSplashScreen.Progress($" Общее количество случаев {res.Data.Count(x => x.IsNotNull())}");
                     // Each summary line stays on the splash screen for 3 seconds, so the four
@@ -631,7 +631,7 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
         /// Метод удаления дубликатов случаев обращения за медицинской помощью и объединения случаев
         /// </summary>
         /// <param name="idschetLocal"> Код открытого счета в ЛПУ</param>
-        public void TamperingCalrilorLocal(int idschetLocal)
+        public void TrimmingCalrilorLocal(int idschetLocal)
         {
             Console.WriteLine("Проверяем реестр на дубликаты");
             var check = _calrilorRepository.Check(idschetLocal);
