@@ -231,8 +231,7 @@ namespace Ixmetix.ForDB
             try
             {
                 _connection.Open();
-                string myCommand = MyCommand;
-                SqlCommand command = new SqlCommand(myCommand, _connection);
+                SqlCommand command = new SqlCommand(MyCommand, _connection);
                 command.ExecuteNonQuery();
                 MessageBox.Show("Удаление выполнено", "Внимание", MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
@@ -283,14 +282,13 @@ namespace Ixmetix.ForDB
             var conn = ReferenceLists.ServersConnectionString;
             string q = string.Format("select DATA from IMED_UPDATES where ID = '{0}'", id);
             var data = (byte[])Reader2List.CustomAnonymousSelect(q, conn)[0].GetAnonymousValue("DATA");
-            var f = data;
             var filename = Reader2List.SelectScalar("select convert(nvarchar,obj_type) +'_'+ convert(nvarchar,major) + '.'+ convert(nvarchar,minor) + '.' + convert(nvarchar,subminor) from IMED_UPDATES where id = " + ID, ReferenceLists.ServersConnectionString);
-            if (f != null && f.Length != 0)
+            if (data != null && data.Length != 0)
             {
                 var save = new SaveFileDialog { Filter = "zip files (*.zip)|*.zip", FileName = filename.ToString() };
                 if (save.ShowDialog() == true)
                 {
-                    File.WriteAllBytes(save.FileName, f);
+                    File.WriteAllBytes(save.FileName, data);
                 }
             }
         }
@@ -328,8 +326,7 @@ namespace Ixmetix.ForDB
             try
             {
                 _connection.Open();
-                string myCommand = MyCommand;
-                SqlCommand command = new SqlCommand(myCommand, _connection);
+                SqlCommand command = new SqlCommand(MyCommand, _connection);
                 command.Parameters.AddWithValue("@id", id ?? "");
                 command.ExecuteNonQuery();
                 MessageBox.Show("Удаление выполнено", "Внимание", MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -351,13 +348,12 @@ namespace Ixmetix.ForDB
             try
             {
                 var data = (byte[])Reader2List.CustomAnonymousSelect(q, conn)[0].GetAnonymousValue("DATA");
-                var f = data;
-                if (f != null && f.Length != 0)
+                if (data != null && data.Length != 0)
                 {
                     var save = new SaveFileDialog { Filter = "zip files (*.zip)|*.zip" };
                     if (save.ShowDialog() == true)
                     {
-                        File.WriteAllBytes(save.FileName, f);
+                        File.WriteAllBytes(save.FileName, data);
                     }
                 }
                 MessageBox.Show("Файл успещно скачан!", "Внимание", MessageBoxButton.OK, MessageBoxImage.Exclamation);
