@@ -74,8 +74,7 @@ namespace Ixmetix
                 Microsoft.SqlServer.Management.Common.ServerConnection(myConnection);
             Microsoft.SqlServer.Management.Smo.Server newServer = new
                 Microsoft.SqlServer.Management.Smo.Server(newServerConnection);
-            string dir = newServer.Settings.BackupDirectory;
-            string name = dir;
+            string name = newServer.Settings.BackupDirectory;
             var param = new SqlConnectionStringBuilder(ReferenceLists.LocalConnectionString);
             // With a backup folder such as "D:\Backup" and catalog "Shop" this gives
             // "D:\Backup\Shop_2024_01_31.bak"; a second run on the same day targets the same file

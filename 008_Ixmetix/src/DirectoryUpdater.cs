@@ -84,40 +84,39 @@ namespace Ixmetix
         public static void updSingle(string Name, string source)
         {
             var xdoc = new XmlDocument();
-            var temp = Name;
 
 
-            MessageBox.Show("Начато обновление справочника " + temp);
+            MessageBox.Show("Начато обновление справочника " + Name);
             try
             {
-                UnzipFile(temp, source);
-                xdoc.Load(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + temp + ".xml");
+                UnzipFile(Name, source);
+                xdoc.Load(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + Name + ".xml");
                 List<SqlParameter> lstP = new List<SqlParameter>()
                 {
                     new SqlParameter("@Nxml", xdoc.InnerXml),
-                    new SqlParameter("@FileName", temp),
+                    new SqlParameter("@FileName", Name),
                 };
                 Reader2List.CustomExecuteQuery("[dbo].[p_load_Packet_new]",
                     lstP, ReferenceLists.DinamicLocalConnectionString, CommandType.StoredProcedure);
-                File.Delete(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + temp + ".xml");
+                File.Delete(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + Name + ".xml");
 
-                MessageBox.Show("Справочник " + temp + " обновлен успешно");
+                MessageBox.Show("Справочник " + Name + " обновлен успешно");
             }
             catch (System.Exception ex)
             {
                 if (ex.Message == "Преобразование типа данных nvarchar в тип данных datetime привело к выходу значения за пределы диапазона.\r\nВыполнение данной инструкции было прервано.")
                 {
-                    ExceptionHandler.InvalidDateInXML(xdoc, temp);
+                    ExceptionHandler.InvalidDateInXML(xdoc, Name);
                 }
                 else if (ex.Message.StartsWith("Неправильный синтаксис около конструкции"))
                 {
-                    ExceptionHandler.Quotes(xdoc, temp);
+                    ExceptionHandler.Quotes(xdoc, Name);
                 }
                 else
                 {
                     MessageBox.Show(ex.GetType().FullName + "\n        " + ex.Message);
                 }
-                File.Delete(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + temp + ".xml");
+                File.Delete(Environment.CurrentDirectory + @"\XmlForSprUpdates\" + Name + ".xml");
             }
         }
 

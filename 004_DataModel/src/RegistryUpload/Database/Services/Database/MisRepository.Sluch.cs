@@ -90,7 +90,6 @@ namespace RegistryUpload.Database.Services.Database
                 {
                     // idLpu is passed to the query as the @idLpu parameter, not interpolated into
                     // the text, and the SQL stores it in @lpu, an NVARCHAR(6).
-                    string sqlLpu = idLpu;               
                                                                                                 
                     // Only the two formatted dates are interpolated. Consultations on a date are
                     // kept when START <= DATE <= END, with both ends included. Each case is
@@ -341,7 +340,7 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
                     // The statement declares and fills a table variable before the SELECT. The
                     // rows come from the final SELECT, and ExecuteList maps them onto Sluch by
                     // column alias.
-                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", sqlLpu)).ExecuteList<Sluch>();
+                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", idLpu)).ExecuteList<Sluch>();
                     // An empty list is a success. Only a null list raises an error.
                     if (!resultList.IsNotNull())
                     {
@@ -380,7 +379,6 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
                 // выполняем запрос к ЕМИС
                 using (var context = CreateContext(connectionString))
                 {
-                    string sqlLpu = idLpu;
 
                     // The column aliases must stay identical to the ones in GetSluch, because the
                     // rows are mapped onto the same Sluch type.
@@ -579,7 +577,7 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
 ";
 
                     // The query is executed with only @idLpu as a parameter.
-                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", sqlLpu)).ExecuteList<Sluch>();
+                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", idLpu)).ExecuteList<Sluch>();
                     if (!resultList.IsNotNull())
                     {
                         throw new Exception("Нет данных");
@@ -617,7 +615,6 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
                 // выполняем запрос к ЕМИС
                 using (var context = CreateContext(connectionString))
                 {
-                    string sqlLpu = idLpu;
 
                     // In this doctor list the same id and NAME pairs repeat with different SNILS
                     // values. The join goes by SNILS, so each row still matches exactly one
@@ -784,7 +781,7 @@ AND ISNULL(FM_BILLDET.CANCEL, 0) = 0 and ISNULL(FM_BILLDET.FREE_PAY, 0) = 0 AND 
 ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DATE_CONSULTATION AS DATE)
 ";
                     // The same mapping rule applies: the aliases must match the Sluch properties.
-                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", sqlLpu)).ExecuteList<Sluch>();
+                    var resultList = context.SetCommand(sqlQuery, context.Parameter("@idLpu", idLpu)).ExecuteList<Sluch>();
                     if (!resultList.IsNotNull())
                     {
                         throw new Exception("Нет данных");
@@ -821,7 +818,6 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
                 // выполняем запрос к ЕМИС
                 using (var context = CreateContext(connectionString))
                 {
-                    string sqlLpu = idLpu;
 
                     // The doctor filter and the LPU value are both bound as parameters. Only the
                     // dates are placed in the text.
@@ -1024,7 +1020,7 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
 ";
                     // The parameter names must match @idLpu and @snilsDoctor inside the SQL text.
                     var resultList = context.SetCommand(sqlQuery,
-                        context.Parameter("@idLpu", sqlLpu),
+                        context.Parameter("@idLpu", idLpu),
                         context.Parameter("@snilsDoctor", snilsDoctor)).ExecuteList<Sluch>();
                     if (!resultList.IsNotNull())
                     {
