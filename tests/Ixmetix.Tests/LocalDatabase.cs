@@ -43,7 +43,7 @@ namespace Ixmetix.Tests
                 ("@code", code), ("@begin", begin), ("@end", (object)end ?? DBNull.Value), ("@tariff", tariff));
         }
 
-        private static void Execute(DbConnection connection, string sql, params (string Name, object Value)[] parameters)
+        internal static void Execute(DbConnection connection, string sql, params (string Name, object Value)[] parameters)
         {
             using (var command = connection.CreateCommand())
             {

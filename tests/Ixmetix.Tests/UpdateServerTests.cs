@@ -27,15 +27,8 @@ namespace Ixmetix.Tests
                 {
                     connection.ConnectionString = "Data Source=" + database;
                     connection.Open();
-                    using (var command = connection.CreateCommand())
-                    {
-                        command.CommandText = "create table SPR_UPDATES (id integer primary key, FileName text, Description text, DATA blob, Size integer, REL_DATE datetime); insert into SPR_UPDATES (FileName, DATA, Size) values ('rgspr.zip', x'00', 1), ('NSI.zip', @data, 7)";
-                        var parameter = command.CreateParameter();
-                        parameter.ParameterName = "@data";
-                        parameter.Value = package;
-                        command.Parameters.Add(parameter);
-                        command.ExecuteNonQuery();
-                    }
+                    LocalDatabase.Execute(connection, "create table SPR_UPDATES (id integer primary key, FileName text, Description text, DATA blob, Size integer, REL_DATE datetime); insert into SPR_UPDATES (FileName, DATA, Size) values ('rgspr.zip', x'00', 1), ('NSI.zip', @data, 7)",
+                        ("@data", package));
                 }
 
                 DirectoryUpdater.DownloadZipFile("NSI.zip");
