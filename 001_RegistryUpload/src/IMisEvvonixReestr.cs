@@ -14,7 +14,7 @@ using RegistryUpload.Data.Class;
 namespace RegistryUpload
 {
   /// <summary>
-  /// Every operation takes the caller token and clinic identifier, except GetMkbCode. Failed checks
+  /// Every operation takes the caller token and clinic identifier. Failed checks
   /// are reported through the declared fault contracts. A fault type not listed on an operation
   /// does not reach clients as typed fault detail.
   /// </summary>
@@ -50,11 +50,8 @@ namespace RegistryUpload
 
     #region Работа с МКБ
 
-    /// <summary>
-    /// This operation takes no token, so nothing in its signature identifies the caller.
-    /// </summary>
     [OperationContract]
-    WrapperAnswer<string> GetMkbCode(string idSluch, string idLpu);
+    WrapperAnswer<string> GetMkbCode(string token, string idSluch, string idLpu);
 
     #endregion
 

@@ -28,11 +28,13 @@ namespace RegistryUpload
 
 		#region IMisEvvonixReestr Members
 
-		public WrapperAnswer<string> GetMkbCode(string idSluch, string idLPu)
+		public WrapperAnswer<string> GetMkbCode(string token, string idSluch, string idLPu)
 		{
 			var answer = new WrapperAnswer<string>();
 			try
 			{
+				if (_token != token)
+					throw new Exception("Токен доступа не действителен. Обратитесь к администратору сервиса");
 				var resSlId= _micRepository.GetMkbCode(idLPu, idSluch);
 
 				if (resSlId.Success)
@@ -411,6 +413,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -445,6 +449,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -479,6 +485,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else
@@ -514,6 +522,8 @@ namespace RegistryUpload
 						res.AddRange(resultSluch.Data);
 						answer.Data = res;
 					}
+					else
+						answer.AddError(resultSluch.LastError.Message);
 
 				}
 				else

@@ -35,9 +35,10 @@ namespace RegistryUpload.Tests
         }
 
         [Fact]
-        public void GetMkbCode_gives_the_visit_diagnosis_code()
+        public void GetMkbCode_gives_the_visit_main_diagnosis_code_and_refuses_a_wrong_token()
         {
-            Assert.Equal("J06.9", Ok(_client.GetMkbCode("visit-100", Lpu)));
+            Assert.Equal("J06.9", Ok(_client.GetMkbCode(Token, "visit-100", Lpu)));
+            Assert.True(_client.GetMkbCode("wrong", "visit-100", Lpu).HasError);
         }
 
         [Fact]
@@ -124,6 +125,20 @@ namespace RegistryUpload.Tests
                 Assert.Equal(new int?[] { 301, 304, 14 }, new[] { zsl.RSLT, zsl.ISHOD, hub.D3_PACIENT_OMS.Single(x => x.ID == zsl.D3_PID).DOCTYPE });
                 Assert.Equal(97, hub.D3_USL_OMS.Single(x => x.D3_ZSLID == zsl.ID).PROFIL);
             }
+        }
+
+        /// <summary>
+        /// The case queries are SQL Server's own, so on the stand-in each fails in the database.
+        /// </summary>
+        [Fact]
+        public void GetSluch_queries_answer_their_database_error()
+        {
+            var start = new DateTime(2024, 3, 1);
+            var end = new DateTime(2024, 3, 31);
+            Assert.True(_client.GetSluch(Token, Lpu, start, end).HasError);
+            Assert.True(_client.GetSluchCrb(Token, Lpu, start, end).HasError);
+            Assert.True(_client.GetSluchCrbZalvitor(Token, Lpu, start, end).HasError);
+            Assert.True(_client.GetSluchNotDataConsultationCloseToDoctor(Token, Lpu, "123", start, end).HasError);
         }
 
         [Fact]

@@ -56,9 +56,9 @@ namespace RegistryUpload.ClientConsole.ReestrUp
             return base.Channel.GetSluchNotDataConsultationCloseToDoctor(token, idLpu, snilsDoctor, dateStart, dateEnd);
         }
 
-        public WrapperAnswer<string> GetMkbCode(string idSluch, string idLpu)
+        public WrapperAnswer<string> GetMkbCode(string token, string idSluch, string idLpu)
         {
-            return base.Channel.GetMkbCode(idSluch, idLpu);
+            return base.Channel.GetMkbCode(token, idSluch, idLpu);
         }
 
         public WrapperAnswer<DataModel.OMI_INVOICES[]> GetSchet(string token, string idLpu, string month, string year)

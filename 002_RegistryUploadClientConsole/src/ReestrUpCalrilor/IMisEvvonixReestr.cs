@@ -30,7 +30,7 @@ namespace RegistryUpload.ClientConsole.ReestrUpCalrilor
 		WrapperAnswer<Sluch[]> GetSluchNotDataConsultationCloseToDoctor(string token, string idLpu, string snilsDoctor, System.DateTime dateStart, System.DateTime dateEnd);
 
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMisEvvonixReestr/GetMkbCode", ReplyAction="http://tempuri.org/IMisEvvonixReestr/GetMkbCodeResponse")]
-		WrapperAnswer<string> GetMkbCode(string idSluch, string idLpu);
+		WrapperAnswer<string> GetMkbCode(string token, string idSluch, string idLpu);
 
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMisEvvonixReestr/GetSchet", ReplyAction="http://tempuri.org/IMisEvvonixReestr/GetSchetResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RegistryUpload.Exceptions.InvalidTokenFault), Action="http://tempuri.org/IMisEvvonixReestr/GetSchetInvalidTokenFaultFault", Name="InvalidTokenFault", Namespace="http://schemas.datacontract.org/2004/07/RegistryUpload.Exceptions")]

@@ -1047,8 +1047,8 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
         /// <returns></returns>
         public TransactionResult<string> GetMkbCode(string idLpu, string idsluch)
         {
-            // Returns the code of the first diagnosis row for the consultation with the given
-            // KRN_GUID.
+            // Returns the code of the main diagnosis row (VID_ZABOLEVANIQ 0, line 1, as DS1 in the
+            // case queries) for the consultation with the given KRN_GUID.
             var transactionResult = new TransactionResult<string>();
             try
             {
@@ -1062,9 +1062,7 @@ ORDER BY PATIENTS.NOM, PATIENTS.PRENOM, PATIENTS.PATRONYME, cast(MOTCONSU_EV.DAT
                     var motconsu = context.MOTCONSU.FirstOrDefault(x => x.KRN_GUID == idsluch)?.MOTCONSU_ID;
                     if (motconsu.IsNotNull())
                     {
-                        // There is no ordering and no filter on diagnosis type, so with several
-                        // diagnoses the row returned depends on the database.
-                        var mkb = context.DATA_DIAGNOSIS.FirstOrDefault(x => x.MOTCONSU_ID == motconsu);
+                        var mkb = context.DATA_DIAGNOSIS.FirstOrDefault(x => x.MOTCONSU_ID == motconsu && x.VID_ZABOLEVANIQ == 0 && x.N_LINE == 1);
                         if (mkb.IsNotNull())
                         {
                             // If the CIM10 row is missing, FirstOrDefault returns null and .CODE
