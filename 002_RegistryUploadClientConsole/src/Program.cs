@@ -74,9 +74,9 @@ namespace RegistryUpload.ClientConsole
 
             if ((flkOne != null) && (nameBase != null) && (idSchet != null))
             {
-                // Convert.ToInt16 throws OverflowException for an id above 32767, and
-                // FormatException for non-numeric text. Neither is caught here.
-                var result = operatorService.StartFlk(Convert.ToInt16(idSchet), nameBase);
+                // Convert.ToInt32 throws FormatException for non-numeric text. It is not caught
+                // here.
+                var result = operatorService.StartFlk(Convert.ToInt32(idSchet), nameBase);
 
                 if (result.Success)
                 {
@@ -92,7 +92,7 @@ namespace RegistryUpload.ClientConsole
             // pass once month and year are set.
             if ((reestrupload != null) && (nameBase != null) && (idSchet != null))
             {
-                var outResult = operatorService.StartDataUploadOne(Convert.ToInt16(idSchet), nameBase);
+                var outResult = operatorService.StartDataUploadOne(Convert.ToInt32(idSchet), nameBase);
                 if (outResult.Success)
                 {
                     Console.WriteLine($"Выгрузка данных из МИС выполнена");
@@ -161,7 +161,7 @@ namespace RegistryUpload.ClientConsole
                     if ((reestrupload != null) && (nameBase != null) && (idSchet != null))
                     {
                         Console.WriteLine("Выполняется выгрузка данных в хаб базу");
-                        var outResult = operatorService.StartDataUploadOne(Convert.ToInt16(idSchet), nameBase);
+                        var outResult = operatorService.StartDataUploadOne(Convert.ToInt32(idSchet), nameBase);
                         if (outResult.Success)
                         {
                             Console.WriteLine($"Выгрузка данных из МИС выполнена");

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using DataModel;
 using RegistryUpload.ClientConsole;
 using RegistryUpload.ClientConsole.Common.Service;
@@ -119,6 +121,33 @@ namespace RegistryUpload.Tests
             Assert.Equal(11, error.OMI_INVOICES_ID);
             using (var hub = Hub())
                 Assert.Null(hub.D3_SCHET_OMS.Single(x => x.ID == id).CH_STATUS_FLK);
+        }
+
+        /// <summary>
+        /// Program's own start with -flkone; the month and year typed at its first question are no
+        /// numbers, so its next pass ends the run.
+        /// </summary>
+        [Fact]
+        public void Flkone_from_the_command_line_takes_an_invoice_id_above_32767()
+        {
+            Databases.Execute("mis", "INSERT INTO OMI_INVOICES (OMI_INVOICES_ID, CURR_FILIAL_ID, MOUNTH, YEAR) VALUES (40000, 1, '08', '2024')");
+            AddHubInvoiceWithComment("460001", 8, "zsl-august");
+            var stdin = Console.In;
+            var stdout = Console.Out;
+            Console.SetIn(new StringReader("end\nend\n"));
+            Console.SetOut(new StringWriter());
+            try
+            {
+                var args = new[] { "-flkone", "-nameBase", "mis", "-idSchet", "40000" };
+                var stop = Assert.Throws<TargetInvocationException>(() => typeof(InitCommand).Assembly.EntryPoint.Invoke(null, new object[] { args }));
+                Assert.IsType<FormatException>(stop.InnerException);
+            }
+            finally
+            {
+                Console.SetIn(stdin);
+                Console.SetOut(stdout);
+            }
+            Assert.Equal(40000, ClinicErrors("mis").Single(x => x.MIS_SLID == "zsl-august").OMI_INVOICES_ID);
         }
 
         [Fact]
