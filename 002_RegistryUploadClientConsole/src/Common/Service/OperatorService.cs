@@ -393,11 +393,10 @@ namespace RegistryUpload.ClientConsole.Common.Service
                         }
                         catch (FaultException e)
                         {
-                            // The run waits for a key press before aborting the shared client, so
-                            // an unattended run stops here.
+                            // The run waits for a key press before it goes on to the next clinic on
+                            // the shared client, so an unattended run stops here.
                             Console.WriteLine("An unknown exception was received. " + e.Message + e.StackTrace);
                             Console.Read();
-                            client.Abort();
                         }
 
                     });

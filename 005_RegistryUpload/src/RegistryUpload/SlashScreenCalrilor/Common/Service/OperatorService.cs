@@ -205,11 +205,9 @@ namespace RegistryUpload.SlashScreenCalrilor.Common.Service
                         {
                             Console.WriteLine("An unknown exception was received. "
                                               + ex.Message + ex.StackTrace);
-                            // Console.Read() blocks the upload until a key is pressed. After Abort
-                            // the client is unusable, so every later clinic in the loop fails on
-                            // the same client.
+                            // Console.Read() waits for a key before the loop goes on to the next
+                            // clinic on the same client.
                             Console.Read();
-                            client.Abort();
                         }
                     });
                 }
