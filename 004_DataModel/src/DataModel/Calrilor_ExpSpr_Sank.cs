@@ -21,9 +21,9 @@ namespace DataModel
         [Nullable]
         public string Osn { get; set; }  // nvarchar(850)
 
-        public int Penalty_1 { get; set; }  // decimal(16,2)
+        public decimal Penalty_1 { get; set; }  // decimal(16,2)
 
-        public int Penalty_2 { get; set; }  // decimal(16,2)
+        public decimal Penalty_2 { get; set; }  // decimal(16,2)
 
         [Nullable]
         public string Coment { get; set; }  // nvarchar(850)
