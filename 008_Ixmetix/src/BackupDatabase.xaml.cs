@@ -68,7 +68,8 @@ namespace Ixmetix
         {
             Dispatcher.BeginInvoke(new MyDelegate(Progress));
             System.Threading.Thread.Sleep(3000);
-
+            try
+            {
             SqlConnection myConnection = new SqlConnection(ReferenceLists.LocalConnectionString);
             Microsoft.SqlServer.Management.Common.ServerConnection newServerConnection = new
                 Microsoft.SqlServer.Management.Common.ServerConnection(myConnection);
@@ -80,8 +81,6 @@ namespace Ixmetix
             // "D:\Backup\Shop_2024_01_31.bak"; a second run on the same day targets the same file
             // name.
             string path = string.Format("{0}{1}_{2}.bak", name, (name.Contains("/") ? "/" + param.InitialCatalog : "\\" + param.InitialCatalog), DateTime.Now.ToString("yyyy_MM_dd"));
-            try
-            {
                 using (var conn = new SqlConnection(param.ConnectionString))
                 {
                     var cmdText = "BACKUP DATABASE @db TO DISK=@path";
@@ -112,16 +111,15 @@ namespace Ixmetix
         private void SqueezeLog()
         {
             Dispatcher.BeginInvoke(new MyDelegate(Progress));
+            try
+            {
             // Takes the text between "Initial Catalog=" (16 characters) and the last ";User id",
-            // so the connection string must hold both in that order or Substring throws outside
-            // the try block.
+            // so the connection string must hold both in that order or Substring throws.
             string name = ReferenceLists.LocalConnectionString.Substring(ReferenceLists.LocalConnectionString.IndexOf("Initial Catalog=") + 16, ReferenceLists.LocalConnectionString.LastIndexOf(";User id") - ReferenceLists.LocalConnectionString.IndexOf("Initial Catalog=") - 16);
             // Brackets the name and doubles any closing bracket so it can be spliced into ALTER
             // DATABASE.
             string quotedName = "[" + name.Replace("]", "]]") + "]";
 
-            try
-            {
                     using (var conn = new SqlConnection(ReferenceLists.LocalConnectionString))
                     {
                         // The log can only be shrunk fully under SIMPLE recovery, so recovery is

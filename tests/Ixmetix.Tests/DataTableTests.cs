@@ -59,13 +59,13 @@ namespace Ixmetix.Tests
         }
 
         [Fact]
-        public void GetWithoutDuplicates_KeepsTheOpenRowOfAKeyAndDropsUnpairedRows()
+        public void GetWithoutDuplicates_KeepsTheOpenRowOfAKeyAndTheUnpairedRows()
         {
             var updates = ComparatorTests.Table(typeof(string), ("1", "a", "2020-01-01"), ("1", "a", ""), ("2", "b", "2021-01-01"));
 
             var result = XmlParse.GetWithoutDuplicates(updates, null);
 
-            Assert.Equal(new[] { "1 a " }, ComparatorTests.Rows(result));
+            Assert.Equal(new[] { "1 a ", "2 b 2021-01-01" }, ComparatorTests.Rows(result));
         }
     }
 }

@@ -83,7 +83,7 @@ namespace Ixmetix.ForDB
         public static string GetId(string tb, DataRow dr, DataTable dt)
         {
             string sql = CommandCreator.CreateSelectFromDeleteCommand(tb, dr, dt);
-            string connectionString = @"Data Source=203.0.113.10;Initial Catalog=main_db;User ID=sa;Password=<password>";
+            string connectionString = System.Configuration.ConfigurationManager.AppSettings["MainDbConnectionString"];
             using (SqlConnection scon = new SqlConnection(connectionString))
             {
                 scon.Open();

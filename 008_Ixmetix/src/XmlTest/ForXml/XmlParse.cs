@@ -38,9 +38,9 @@ namespace XmlTest.ForXml
                         }
                     }
                 }
-                // A row with no matching partner is never added; a is set only when some pair
-                // added a row.
-                if (a != 0)
+                // A row for which no pair added a row (a unique row among them) is added when its
+                // first field is not in the result yet.
+                if (a == 0)
                     if (!Comparator.SearcheRow(row, dt))
                     {
                         dt.Rows.Add(row.ItemArray);
