@@ -15,6 +15,9 @@ namespace Ixmetix
         /*  parametr.Server   */
         public static string ServersConnectionString =
             System.Configuration.ConfigurationManager.AppSettings["ServersConnectionString"];
+        /*  the database that DbManager.GetId reads   */
+        public static string MainDbConnectionString =
+            System.Configuration.ConfigurationManager.AppSettings["MainDbConnectionString"];
         /// <summary>
         /// Fixed when the class is first used, so a session that runs past midnight keeps the
         /// earlier date.

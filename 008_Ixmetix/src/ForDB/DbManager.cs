@@ -83,7 +83,7 @@ namespace Ixmetix.ForDB
         public static string GetId(string tb, DataRow dr, DataTable dt)
         {
             string sql = CommandCreator.CreateSelectFromDeleteCommand(tb, dr, dt);
-            string connectionString = System.Configuration.ConfigurationManager.AppSettings["MainDbConnectionString"];
+            string connectionString = ReferenceLists.MainDbConnectionString;
             using (SqlConnection scon = new SqlConnection(connectionString))
             {
                 scon.Open();
